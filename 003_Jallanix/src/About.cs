@@ -3,6 +3,7 @@ using Android.Views;
 using Android.Widget;
 using Android.Content.PM;
 using Jallanix.Shared;
+using Jallanix.Shared.Gd;
 
 namespace Jallanix
 {

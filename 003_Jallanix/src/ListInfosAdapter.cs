@@ -46,7 +46,7 @@ namespace Jallanix
 			View view = convertView;
             
 			if (view == null)
-				view = LayoutInflater.From (_context).Inflate (Android.Resource.Layout.SimpleListItem1, null, false);
+				view = LayoutInflater.From (_context).Inflate (Resource.Layout.infos_item, null, false);
 
 			TextView tv	= view.FindViewById<TextView>(Android.Resource.Id.Text1) ;
 			tv.Text	= _trnitems[position].When.ToString() + "-" + _trnitems[position].Loc.ToString() + "-" +_trnitems[position].Message ;

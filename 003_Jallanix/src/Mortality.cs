@@ -89,9 +89,9 @@ namespace Jallanix
                 int renum = 0;
                 int mortality = 0;
                 int weaned = 0;
-                // The cause sent is the hash code of the selected spinner item. If nothing is
-                // selected, it falls back to 0.
-                int mortalitycause = _spCause.SelectedItem?.GetHashCode() ?? 0;
+                // The spinner item's hash code is the cause's local ID; the service's own id
+                // (CaID) is sent. If nothing is selected, it falls back to 0.
+                int mortalitycause = Gd.curmotcause.Find(i => i.ID == (_spCause.SelectedItem?.GetHashCode() ?? 0))?.CaID ?? 0;
                 int devenir = 0;
                 int nresult = 0;
                 int m1 = 0;

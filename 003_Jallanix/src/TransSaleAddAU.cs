@@ -564,10 +564,10 @@ namespace Jallanix
                     ((SpinnerItem)_spinani.SelectedItem).GetHashCode(), ((SpinnerItem)_spinrace.SelectedItem).ToString(),
                     ((TextView)_edTrnExOption).Text, ((TextView)_edTrnPicOnTag).Text, 
                     _tvTrnTranspcode.Text, ((TextView)_edLicence).Text,
-                    _dateenvd, dur, 
+                    _datetrans, dur, 
                     _cbCaVki.Checked, _cbVki.Checked, ((TextView)_edRemark).Text, 
                     ((SpinnerItem)_spinrem.SelectedItem).GetHashCode().ToString(), _tvTrnDocument.Text, "",
-					Db.GroupGetCaID(grpid), _cbDeclare.Checked, _datetrans);
+					Db.GroupGetCaID(grpid), _cbDeclare.Checked, _dateenvd);
 				// The sync entry is queued only after the local save, so it refers to the stored
 				// record.
 				Db.ToSyncAdd(Db.Trans2Sync(dbtrans, (int)SyncTypes.sttransadd));

@@ -322,7 +322,7 @@ namespace Jallanix
 
         // The new transaction is also queued for sync; the 11 passed here is the value this code
         // sends to Trans2Sync for a sale.
-        DbToSync t = Db.Trans2Sync(trn, 11);
+        DbTosync t = Db.Trans2Sync(trn, 11);
         Db.ToSyncAdd(t);
 
         // The host gets the fragment that opened this form so it can go back to it.

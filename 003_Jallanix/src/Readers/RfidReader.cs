@@ -355,8 +355,8 @@ namespace Jallanix.Readers
             {
                 if (_serial != null)
                 {
-                    // This calls SetPower with true, the same value used when opening.
-                    _power?.SetPower(PowerMgmt.PeripheralTypesCone.RfidSc, PowerMgmt.ManufacturersCone.Agrident, PowerMgmt.ModelsCone.Abr200, PowerMgmt.InterfacesCone.ExpansionPort, true);
+                    // Switches the reader's power line off again.
+                    _power?.SetPower(PowerMgmt.PeripheralTypesCone.RfidSc, PowerMgmt.ManufacturersCone.Agrident, PowerMgmt.ModelsCone.Abr200, PowerMgmt.InterfacesCone.ExpansionPort, false);
                     _serial.CloseCom();
                 }
             }

@@ -1,6 +1,6 @@
 namespace Jallanix.Shared
 {
-    public class SpinnerItem
+    public class SpinnerItem : Java.Lang.Object
     {
         public int ID = 0;
         public string Name = "";

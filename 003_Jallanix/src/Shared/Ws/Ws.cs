@@ -634,8 +634,8 @@ namespace Jallanix.Shared.Ws
         }
 
         /// <summary>
-        /// Sends a death with its cause. Svar3 is the UBN, Svar1 the life number and Svar2 the
-        /// server cause id.
+        /// Sends a death with its cause. Svar3 is the UBN, Svar1 the life number, Svar2 the
+        /// head count and Ivar3 the server cause id.
         /// </summary>
         private static bool Sterfte(DbTosync ts)
         {
@@ -657,8 +657,8 @@ namespace Jallanix.Shared.Ws
                 ts.Svar3, // UBN
                 ts.Svar1, // life number
                 ts.Dvar1.Value, // date of mortality
-                ts.Svar2, // exit reason id from api_sterfteOorzakenOphalen_v2
-                ts.Ivar3.ToString(), // exit reason local id
+                ts.Svar2, // head count of unregistered deaths
+                ts.Ivar3.ToString(), // exit reason id from api_sterfteOorzakenOphalen_v2
                 "", // reserved
                 out res // error
 

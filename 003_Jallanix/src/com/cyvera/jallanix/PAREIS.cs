@@ -226,7 +226,7 @@ namespace Jallanix.com.cyvera.jallanix {
         private bool useDefaultCredentialsSetExplicitly;
         
         public PAREIS() {
-            this.Url = "https://jallanix.cyvera.com/webservice/webservice.php";
+            this.Url = System.Environment.GetEnvironmentVariable("JALLANIX_WS_URL") ?? "https://jallanix.cyvera.com/webservice/webservice.php";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

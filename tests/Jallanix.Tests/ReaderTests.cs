@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using Android.Content;
+using Handheld;
+using Jallanix.Readers;
+using Jallanix.Sorters;
+using Xunit;
+
+namespace Jallanix.Tests
+{
+    /// <summary>The tag readers through RfidReader on the handheld stand-ins, and PiSort on its bonded device.</summary>
+    public class ReaderTests
+    {
+        readonly List<string> tags = new List<string>();
+
+        public ReaderTests()
+        {
+            Devices.Install();
+            RfidReader.InitReader();
+            RfidReader.NewRfidScanned += (c, tag) => { lock (tags) tags.Add(tag); };
+        }
+
+        static bool WaitFor(Func<bool> condition, int ms = 10000)
+        {
+            for (var until = DateTime.UtcNow.AddMilliseconds(ms); DateTime.UtcNow < until; Thread.Sleep(20))
+                if (condition())
+                    return true;
+            return condition();
+        }
+
+        bool Reported(string tag, int ms = 10000) { return WaitFor(() => { lock (tags) return tags.Contains(tag); }, ms); }
+
+        [Fact]
+        public void InternalReaderReportsATagWithItsPowerLineOnAndSwitchesItOffWhenStopped()
+        {
+            Assert.Null(RfidReader.Start(new ContextWrapper(), RfidReader.EnRfidTypes.COneInternal, "", 15));
+            // the module answers once powered and opened; a tag shown during the reader's setup is taken for a reply
+            Assert.True(WaitFor(() => Devices.PresentTag("528000000000001") && Reported("528000000000001", 300)));
+            Assert.True(Devices.Module.Powered);
+
+            RfidReader.Stop();
+            Assert.True(WaitFor(() => !Devices.Module.Powered));
+            Assert.False(Devices.PresentTag("528000000000002"));
+        }
+
+        [Fact]
+        public void BluetoothReaderReportsATagAndAnUnknownNameGivesTheAppsError()
+        {
+            Assert.Contains("Bluetooth Named device not found.", RfidReader.Start(new ContextWrapper(), RfidReader.EnRfidTypes.Ssp, "nobody", 15));
+
+            Assert.Null(RfidReader.Start(new ContextWrapper(), RfidReader.EnRfidTypes.Ssp, BluetoothDevices.ReaderName, 15));
+            Assert.True(WaitFor(() => Devices.PresentTag("528000000000003")));
+            Assert.True(Reported("528000000000003"));
+
+            RfidReader.Stop();
+            Assert.False(RfidReader.IsRunning());
+        }
+
+        [Fact]
+        public void PiSortSendsACommandToItsBondedDeviceAndReceivesTheAnswer()
+        {
+            var answers = new List<string>();
+            var sort = new PiSort();
+            sort.NewCmd += (c, cmd) => { lock (answers) answers.Add(cmd); };
+            sort.Start(BluetoothDevices.SorterName);
+
+            Assert.True(WaitFor(() => { sort.Write("GATE 2"); lock (answers) return answers.Contains("ACK GATE 2"); }));
+            sort.Stop();
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Jallanix.Shared.Db;
+using SQLite;
+using Xunit;
+
+namespace Jallanix.Tests
+{
+    /// <summary>The start: the host driver runs the launcher activity in a data folder and takes typed commands.</summary>
+    public class StartTests
+    {
+        static string NewFolder()
+        {
+            var d = Path.Combine(Path.GetTempPath(), "jx-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(d);
+            return d;
+        }
+
+        /// <summary>Runs Host.exe on the folder with these commands and returns what it printed.</summary>
+        static string Drive(string folder, params string[] commands)
+        {
+            var host = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Host.exe");
+            var psi = new ProcessStartInfo("mono", "\"" + host + "\" \"" + folder + "\"")
+            { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+            using (var p = Process.Start(psi))
+            {
+                foreach (var c in commands) p.StandardInput.WriteLine(c);
+                p.StandardInput.Close();
+                var output = p.StandardOutput.ReadToEnd();
+                Assert.True(p.WaitForExit(60000));
+                Assert.Equal(0, p.ExitCode);
+                return output;
+            }
+        }
+
+        [Fact]
+        public void EmptyFolderShowsAddUserScreen()
+        {
+            var output = Drive(NewFolder(), "tap btReqUser", "quit");
+            Assert.StartsWith("== UserAdd", output);
+            Assert.Contains("> tap btReqUser", output);
+            Assert.DoesNotContain("crash", output);
+        }
+
+        [Fact]
+        public void DrawerOpensScreenAndBackReturns()
+        {
+            var folder = NewFolder();
+            using (var db = new SQLiteConnection(Path.Combine(folder, "jallanix-db.db3"), true))
+            {
+                db.CreateTable<DbUser>();
+                db.Insert(new DbUser { User = "jan", Passwd = "pw", Remember = true, Firstname = "Jan", Lastname = "Smit", Accountname = "jan", Defubn = "1234567" });
+            }
+            var output = Drive(folder, "drawer 1", "back", "quit");
+            var steps = output.Split(new[] { "> " }, StringSplitOptions.None);
+            Assert.StartsWith("== MainActivity / MainScreen", steps[0]);
+            Assert.Contains("== MainActivity / SubNeeded", steps[1]);
+            Assert.Contains("== MainActivity / MainScreen", steps[2]);
+        }
+    }
+}
