@@ -3,8 +3,9 @@
 # Usage: bash start.sh [DATAFOLDER]   (a fresh folder when none is given); commands on stdin.
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build stubs/Host/Host.csproj -nologo -v q -clp:ErrorsOnly >&2
-dotnet build stubs/Pareis/Pareis.csproj -nologo -v q -clp:ErrorsOnly >&2
+for p in stubs/Host/Host.csproj stubs/Pareis/Pareis.csproj; do
+  log=$(dotnet build "$p" -nologo -v q 2>&1) || { echo "$log" >&2; exit 1; }
+done
 port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1",0)); print(s.getsockname()[1])')
 mono stubs/Pareis/bin/Debug/net48/Pareis.exe "$port" >/dev/null 2>&1 &
 server=$!

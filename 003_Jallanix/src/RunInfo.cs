@@ -8,7 +8,7 @@ namespace Jallanix
 	{
 		/// <summary>
 		/// The values are the ints RfidReader reports: 0 stopped, 1 running, 2 stopped on a timeout
-		/// (the reader sleeps and can be woken from the menu).
+		/// (the reader sleeps and can be woken from the menu; the name Sleep is inferred).
 		/// </summary>
 		public enum Modes { Stop = 0, Run = 1, Sleep = 2 }
 

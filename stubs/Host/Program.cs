@@ -31,6 +31,7 @@ namespace Host
             }
             var app = typeof(Jallanix.Resource).Assembly;
             Ui.Init(app, data);
+            Handheld.Devices.Install();
             var launcher = app.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             Run(() => new Application().StartActivity(launcher));
             Run(Print);
@@ -77,15 +78,14 @@ namespace Host
                     break;
                 case "select":
                     var av = View<AdapterView>(arg);
-                    var n = int.Parse(w[2]);
+                    var n = Num(w.Length > 2 ? w[2] : "");
                     if (n < 0 || n >= av.RawAdapterCount()) throw new Usage("no row " + n);
                     if (av is AbsSpinner sp) sp.SetSelection(n); else av.PerformItemClick(n);
                     break;
                 case "menu":
-                    var id = arg == "Home" ? Android.Resource.Id.Home : Id(arg);
-                    var item = arg == "Home" ? new Android.Views.MenuItem() : top.OptionsMenu?.Items.FirstOrDefault(i => i.ItemId == id && i.Visible);
+                    // Home is the toolbar's drawer button.
+                    var item = arg == "Home" ? new Android.Views.MenuItem(Android.Resource.Id.Home) : top.OptionsMenu?.Items.FirstOrDefault(i => i.ItemId == Id(arg) && i.Visible);
                     if (item == null) throw new Usage("no menu item " + arg);
-                    if (arg == "Home") typeof(Android.Views.MenuItem).GetProperty("ItemId").SetValue(item, id);
                     top.OnOptionsItemSelected(item);
                     break;
                 case "drawer":
@@ -93,7 +93,9 @@ namespace Host
                     var drawer = dl.GetChildAt(dl.ChildCount - 1);
                     dl.OpenDrawer(drawer);
                     var list = All(drawer).OfType<ListView>().First();
-                    list.PerformItemClick(int.Parse(arg));
+                    var row = Num(arg);
+                    if (row < 0 || row >= list.RawAdapterCount()) throw new Usage("no row " + row);
+                    list.PerformItemClick(row);
                     break;
                 case "back":
                     var open = All(top.ContentView).OfType<DrawerLayout>().FirstOrDefault(d => d.OpenedDrawer != null);
@@ -106,13 +108,14 @@ namespace Host
                     break;
                 case "date":
                     if (!(dialog is DatePickerDialog dp)) throw new Usage("no date dialog");
-                    dp.SetDate(DateTime.ParseExact(arg, "yyyy-MM-dd", null));
+                    if (!DateTime.TryParseExact(arg, "yyyy-MM-dd", null, System.Globalization.DateTimeStyles.None, out var date)) throw new Usage("date YYYY-MM-DD");
+                    dp.SetDate(date);
                     break;
                 case "scan":
-                    // scan TAG: the lead wires this to Handheld.Devices.PresentTag(tag).
-                    throw new Usage("scan is not wired yet");
+                    if (!Handheld.Devices.PresentTag(arg)) throw new Usage("no reader is switched on");
+                    break;
                 case "wait":
-                    var end = DateTime.Now.AddMilliseconds(int.Parse(arg));
+                    var end = DateTime.Now.AddMilliseconds(Num(arg));
                     while (DateTime.Now < end) { Ui.RunPending(); System.Threading.Thread.Sleep(20); }
                     break;
                 case "show":
@@ -123,6 +126,8 @@ namespace Host
         }
 
         static int RawAdapterCount(this AdapterView v) => (v as ListView)?.Adapter?.Count ?? (v as AbsSpinner)?.Adapter?.Count ?? 0;
+
+        static int Num(string s) => int.TryParse(s, out var n) ? n : throw new Usage("not a number: " + s);
 
         static int Id(string name) => Ui.Consts("Id").TryGetValue(name, out var id) ? id : throw new Usage("no id " + name);
 

@@ -23,15 +23,19 @@ namespace Jallanix.Tests
             var host = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Host.exe");
             var psi = new ProcessStartInfo("mono", "\"" + host + "\" \"" + folder + "\"")
             { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
-            using (var p = Process.Start(psi))
+            try
             {
-                foreach (var c in commands) p.StandardInput.WriteLine(c);
-                p.StandardInput.Close();
-                var output = p.StandardOutput.ReadToEnd();
-                Assert.True(p.WaitForExit(60000));
-                Assert.Equal(0, p.ExitCode);
-                return output;
+                using (var p = Process.Start(psi))
+                {
+                    foreach (var c in commands) p.StandardInput.WriteLine(c);
+                    p.StandardInput.Close();
+                    var output = p.StandardOutput.ReadToEnd();
+                    Assert.True(p.WaitForExit(60000));
+                    Assert.Equal(0, p.ExitCode);
+                    return output;
+                }
             }
+            finally { Directory.Delete(folder, true); }
         }
 
         [Fact]

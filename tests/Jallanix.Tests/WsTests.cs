@@ -118,8 +118,8 @@ namespace Jallanix.Tests
         [Fact]
         public void Death_IsReportedWithItsCause()
         {
-            // The mortality screen queues the cause picked in its list of the stored causes.
-            int cause = Db.MortalityCauseGetAll(Acc).First(c => c.Name == "Predator").ID;
+            // The mortality screen queues the service's id of the cause picked in its list.
+            int cause = Db.MortalityCauseGetAll(Acc).First(c => c.Name == "Predator").CaID;
             Db.ToSyncAdd(Uid, 21, 0, 0, 0, cause, svar1: "982000123456711", svar2: "", svar3: "3ABCD123", dvar1: DateTime.Today);
 
             Assert.Empty(Sync());

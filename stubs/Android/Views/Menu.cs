@@ -22,7 +22,9 @@ namespace Android.Views
 
     public class MenuItem : Java.Lang.Object, IMenuItem
     {
-        public int ItemId { get; internal set; }
+        public MenuItem(int itemId) { ItemId = itemId; }
+
+        public int ItemId { get; }
         public bool Visible { get; private set; } = true;
         public Drawable Icon { get; private set; }
 
@@ -45,7 +47,7 @@ namespace Android.Views
         {
             foreach (var e in XDocument.Load(Ui.ResFile("menu", "Menu", menuRes)).Descendants("item"))
             {
-                var item = new MenuItem { ItemId = LayoutInflater.ResId("Id", (string)e.Attribute(A + "id")) };
+                var item = new MenuItem(LayoutInflater.ResId("Id", (string)e.Attribute(A + "id")));
                 var icon = (string)e.Attribute(A + "icon");
                 if (icon != null && icon.StartsWith("@drawable/")) item.SetIcon(LayoutInflater.ResId("Drawable", icon));
                 if ((string)e.Attribute(A + "visible") == "false") item.SetVisible(false);

@@ -86,8 +86,8 @@ namespace Jallanix.Shared.Communication
 		}
 
 		/// <summary>
-		/// Change kinds raised with Db.GroupChanged, in the add/update/delete order of the other
-		/// change events.
+		/// Change kinds raised with Db.GroupChanged, numbered like the add/update/delete modes of the
+		/// other change events (inferred; the only subscriber ignores the value).
 		/// </summary>
 		public enum Op
 		{
@@ -96,6 +96,9 @@ namespace Jallanix.Shared.Communication
 			Removed = 3
 		}
 
+		/// <summary>
+		/// Level stored with each info message (inferred; it is never shown).
+		/// </summary>
 		public enum MessageLevel
 		{
 			Info = 0,
