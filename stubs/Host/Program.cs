@@ -47,8 +47,15 @@ namespace Host
                 Run(Print);
             }
             Console.WriteLine(Ui.Activities.Count == 0 ? "(app closed)" : "(quit)");
+            // The process ends as Android ends an app's process: at once, without aborting the app's
+            // background threads (an abort would run their catch blocks, which log it as an app error).
+            Console.Out.Flush();
+            _exit(0);
             return 0;
         }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern void _exit(int status);
 
         /// <summary>Runs a step and the UI queue after it; the app's own crash is printed, not fatal.</summary>
         static void Run(Action a)
@@ -65,19 +72,22 @@ namespace Host
             var top = Ui.Top;
             var arg = w.Length > 1 ? w[1] : "";
             var dialog = Ui.Dialogs.LastOrDefault(d => d.Owner == top);
+            // An open dialog is modal: the screen behind it takes no taps, keys or menu.
+            if (dialog != null && new[] { "tap", "type", "select", "check", "menu", "drawer" }.Contains(w[0]))
+                throw new Usage("a dialog is open: dialog BUTTONTEXT or back");
             switch (w[0])
             {
                 case "tap":
                     if (!View(arg).PerformClick()) throw new Usage(arg + " is disabled");
                     break;
                 case "type":
-                    View<TextView>(arg).Text = w.Length > 2 ? w[2] : "";
+                    Usable(View<TextView>(arg)).Text = w.Length > 2 ? w[2] : "";
                     break;
                 case "check":
-                    View<CompoundButton>(arg).PerformClick();
+                    Usable(View<CompoundButton>(arg)).PerformClick();
                     break;
                 case "select":
-                    var av = View<AdapterView>(arg);
+                    var av = Usable(View<AdapterView>(arg));
                     var n = Num(w.Length > 2 ? w[2] : "");
                     if (n < 0 || n >= av.RawAdapterCount()) throw new Usage("no row " + n);
                     if (av is AbsSpinner sp) sp.SetSelection(n); else av.PerformItemClick(n);
@@ -91,10 +101,10 @@ namespace Host
                 case "drawer":
                     var dl = All(top.ContentView).OfType<DrawerLayout>().FirstOrDefault() ?? throw new Usage("no drawer");
                     var drawer = dl.GetChildAt(dl.ChildCount - 1);
-                    dl.OpenDrawer(drawer);
                     var list = All(drawer).OfType<ListView>().First();
                     var row = Num(arg);
                     if (row < 0 || row >= list.RawAdapterCount()) throw new Usage("no row " + row);
+                    dl.OpenDrawer(drawer);
                     list.PerformItemClick(row);
                     break;
                 case "back":
@@ -132,6 +142,9 @@ namespace Host
         static int Id(string name) => Ui.Consts("Id").TryGetValue(name, out var id) ? id : throw new Usage("no id " + name);
 
         static T View<T>(string name) where T : View => View(name) as T ?? throw new Usage(name + " is no " + typeof(T).Name);
+
+        /// <summary>A disabled view takes no input from the user.</summary>
+        static T Usable<T>(T v) where T : View => v.Enabled ? v : throw new Usage(Ui.NameOf("Id", v.Id) + " is disabled");
 
         /// <summary>A view the user can see on the top activity.</summary>
         static View View(string name)
@@ -175,8 +188,9 @@ namespace Host
             }
             foreach (var d in Ui.Dialogs.Where(d => d.Owner == top))
                 Console.WriteLine("  dialog: " + (d is DatePickerDialog dp ? "date " + dp.Date.ToString("yyyy-MM-dd") : "\"" + d.Title + "\" \"" + d.Message + "\"") + " " + string.Join(" ", d.Buttons.Select(b => "[" + b + "]")));
-            if (Ui.Hud != null) Console.WriteLine("  hud: " + Ui.Hud);
-            foreach (var l in Ui.TakeLog()) Console.WriteLine("  " + l);
+            var log = Ui.TakeLog();
+            if (Ui.Hud != null && !log.Contains("hud: " + Ui.Hud)) Console.WriteLine("  hud: " + Ui.Hud);
+            foreach (var l in log) Console.WriteLine("  " + l);
             Console.WriteLine();
         }
 
