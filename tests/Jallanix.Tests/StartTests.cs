@@ -1,6 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Xml.Linq;
 using Jallanix.Shared.Db;
 using SQLite;
 using Xunit;
@@ -17,12 +21,16 @@ namespace Jallanix.Tests
             return d;
         }
 
-        /// <summary>Runs Host.exe on the folder with these commands and returns what it printed.</summary>
-        static string Drive(string folder, params string[] commands)
+        /// <summary>Runs Host.exe on the folder with these commands and returns what it printed; the app's service is
+        /// the one at wsUrl, by default a local port where none answers.</summary>
+        static string Drive(string folder, params string[] commands) => Drive("http://127.0.0.1:9/webservice/webservice.php", folder, commands);
+
+        static string Drive(string wsUrl, string folder, string[] commands)
         {
             var host = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Host.exe");
             var psi = new ProcessStartInfo("mono", "\"" + host + "\" \"" + folder + "\"")
             { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+            psi.EnvironmentVariables["JALLANIX_WS_URL"] = wsUrl;
             try
             {
                 using (var p = Process.Start(psi))
@@ -61,6 +69,26 @@ namespace Jallanix.Tests
             Assert.StartsWith("== MainActivity / MainScreen", steps[0]);
             Assert.Contains("== MainActivity / SubNeeded", steps[1]);
             Assert.Contains("== MainActivity / MainScreen", steps[2]);
+        }
+
+        [Fact]
+        public void MortalityScreenSendsTheCausesServiceId()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            var server = new Pareis.Server(((IPEndPoint)free.LocalEndpoint).Port);
+            free.Stop();
+            server.Start();
+            try
+            {
+                // Row 3 of the cause list is "Predator": local id 2, service id 15.
+                Drive(server.Url, NewFolder(), new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000",
+                    "drawer 7", "tap otherfunc_btMortality", "tap btRfid", "type edAlias 982000123456711", "select spCause 3", "tap btAdd", "wait 3000", "quit" });
+                var death = server.Data.Elements("account").Elements("sterfte").Single();
+                Assert.Equal("982000123456711", (string)death.Attribute("dier_levensnummer"));
+                Assert.Equal("15", (string)death.Attribute("sterfte_oorzaak_id"));
+            }
+            finally { server.Stop(); }
         }
     }
 }

@@ -180,6 +180,7 @@ namespace Jallanix.Tests
             var transport = Transport(stored.CatransID);
             Assert.Equal("1", A(transport, "Type_transport"));
             Assert.Equal("20", A(transport, "dier_aantal"));
+            Assert.Equal("3WXYZ002", A(transport, "ubn_herkomst"));
             Assert.Equal(A(transport, "eNVD_serienummer"), stored.Vkicert);
             var herd = Herd(stored.GrpId.ToString());
             Assert.Equal("Bought ewes", A(herd, "naam"));
