@@ -50,6 +50,14 @@ namespace Android.Support.V4.App
 
         public FragmentManager SupportFragmentManager => _fm ?? (_fm = new FragmentManager(this));
 
+        /// <summary>As the support library: the transactions committed in OnCreate run while the activity starts,
+        /// before anything else waiting in the UI queue.</summary>
+        protected override void OnStart()
+        {
+            base.OnStart();
+            SupportFragmentManager.ExecutePendingTransactions();
+        }
+
         /// <summary>As the support library: Back first pops the fragment back stack.</summary>
         public override void OnBackPressed()
         {
