@@ -45,6 +45,64 @@ namespace Jallanix.Tests
         }
 
         [Fact]
+        public void InternalReaderCutsATagTo15AndReportsARepeatAsNewOnlyAfter5Seconds()
+        {
+            var scanned = new List<string>();
+            RfidReader.RfidScannedHandler onScan = (c, tag) => { lock (scanned) scanned.Add(tag); };
+            RfidReader.RfidScanned += onScan;
+            int Scans(string tag) { lock (scanned) return scanned.FindAll(t => t == tag).Count; }
+            int News(string tag) { lock (tags) return tags.FindAll(t => t == tag).Count; }
+            try
+            {
+                Assert.Null(RfidReader.Start(new ContextWrapper(), RfidReader.EnRfidTypes.COneInternal, "", 15));
+                Assert.True(WaitFor(() => Devices.PresentTag("528000000000004XYZ") && Reported("528000000000004", 300)));
+
+                int before = Scans("528000000000004");
+                Assert.True(Devices.PresentTag("528000000000004"));
+                Assert.True(WaitFor(() => Scans("528000000000004") > before));
+                Assert.True(Devices.PresentTag("528000000000005"));
+                Assert.True(Reported("528000000000005"));
+                Assert.Equal(1, News("528000000000004"));
+
+                Thread.Sleep(5100);
+                Assert.True(Devices.PresentTag("528000000000005"));
+                Assert.True(WaitFor(() => News("528000000000005") == 2));
+            }
+            finally
+            {
+                RfidReader.RfidScanned -= onScan;
+                RfidReader.Stop();
+                WaitFor(() => !Devices.Module.Powered);
+            }
+        }
+
+        sealed class Recorder : Serial.Device
+        {
+            public readonly List<byte> Got = new List<byte>();
+            public override void Received(byte[] data) { lock (Got) Got.AddRange(data); }
+        }
+
+        [Fact]
+        public void InternalReaderSendsTheBuzzerAndThresholdFramesAtStart()
+        {
+            // a recorder takes the module's place on its port for this test
+            var wire = new Recorder();
+            Serial.Attach("/dev/ttyHSL1", wire);
+            try
+            {
+                Assert.Null(RfidReader.Start(new ContextWrapper(), RfidReader.EnRfidTypes.COneInternal, "", 15));
+                WaitFor(() => { lock (wire.Got) return wire.Got.Count >= 16; });
+            }
+            finally
+            {
+                RfidReader.Stop();
+                WaitFor(() => !Devices.Module.Powered);
+                Serial.Attach("/dev/ttyHSL1", Devices.Module);
+            }
+            Assert.Equal(new byte[] { 0x02, 0x01, 0xF0, 0x01, 0x8B, 0x03, 0x00, 0x02, 0x01, 0xF0, 0x28, 0x32, 0x07, 0x54, 0x03, 0x00 }, wire.Got);
+        }
+
+        [Fact]
         public void BluetoothReaderReportsATagAndAnUnknownNameGivesTheAppsError()
         {
             Assert.Contains("Bluetooth Named device not found.", RfidReader.Start(new ContextWrapper(), RfidReader.EnRfidTypes.Ssp, "nobody", 15));

@@ -129,6 +129,27 @@ namespace Jallanix.Tests
         }
 
         [Fact]
+        public void ARefusedReportLeavesTheQueueWithItsMessage_ARefusedListFetchStaysMarked()
+        {
+            Db.ToSyncAdd(Uid, 21, 0, svar1: "982000000000999", svar2: "", svar3: "3ABCD123", dvar1: DateTime.Today);
+            Assert.Equal(new[] { "ca:Animal 982000000000999 not found" }, Sync());
+            Assert.DoesNotContain(Db.ToSyncGetAll(), t => t.Svar1 == "982000000000999");
+
+            // a user whose password the service no longer takes
+            var stale = new DbUser { User = "demo", Passwd = "old-password" };
+            Db.UserAdd(stale);
+            try
+            {
+                var fetch = new DbTosync { UserID = stale.ID, Command = 101, Placed = DateTime.Now, Svar1 = stale.User };
+                Db.ToSyncAdd(fetch);
+                Ws.ProcToSync(fetch);
+                // kept, out of the run, so the list is not queued again
+                Assert.Equal(new[] { 999 }, Db.ToSyncGetComS1(101, "demo")?.Select(t => t.Status));
+            }
+            finally { Db.UserDelete(stale.ID); }
+        }
+
+        [Fact]
         public void TagReplacement_RenamesTheAnimal()
         {
             Db.ToSyncAdd(Uid, 22, 0, 0, svar1: "982000123456702", svar2: "982000777000002", svar3: "3ABCD123", dvar1: DateTime.Today);
