@@ -29,7 +29,6 @@ namespace Handheld
             public string Name { get; }
             public Device Device { get; }
             internal object OpenedBy;
-            public bool IsOpen { get { lock (input) return OpenedBy != null; } }
 
             // Device to app: bytes are kept until the app reads them; none are kept while the port is closed.
             public bool Send(byte[] data)

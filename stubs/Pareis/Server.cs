@@ -96,13 +96,6 @@ namespace Pareis
 
         public void Stop() => _listener.Close();
 
-        /// <summary>For tests only: an account's subscription is otherwise absent (unpaid).</summary>
-        public void SetSubscription(string user, string subscription)
-        {
-            lock (Data)
-                Data.Elements("account").First(a => (string)a.Attribute("gebruiker") == user).SetAttributeValue("subscription", subscription);
-        }
-
         void Serve(HttpListenerContext ctx)
         {
             int status = 200;
