@@ -163,6 +163,10 @@ namespace Jallanix
             Db.InfosChanged += Db_InfosChanged;
             Db.MortalityCauseChanged += Db_MortalityCauseChanged;
             Db.MedicineChanged += Db_MedicineChanged;
+            // What the login's list refresh stored before these handlers were subscribed.
+            Gd.curaddr = Db.AddressGetAll(Gd.curuser.Accountname);
+            Gd.curmotcause = Db.MortalityCauseGetAll(Gd.curuser.Accountname);
+            Gd.curmedicines = Db.MedicineGetAll(Gd.curuser.Accountname);
 
             SetSupportActionBar(_toolbar);
 

@@ -567,7 +567,7 @@ namespace Jallanix
                     _datetrans, dur, 
                     _cbCaVki.Checked, _cbVki.Checked, ((TextView)_edRemark).Text, 
                     ((SpinnerItem)_spinrem.SelectedItem).GetHashCode().ToString(), _tvTrnDocument.Text, "",
-					Db.GroupGetCaID(grpid), _cbDeclare.Checked, _dateenvd);
+					0, _cbDeclare.Checked, _dateenvd);
 				// The sync entry is queued only after the local save, so it refers to the stored
 				// record.
 				Db.ToSyncAdd(Db.Trans2Sync(dbtrans, (int)SyncTypes.sttransadd));

@@ -317,7 +317,7 @@ namespace Jallanix
         DbTrans trn = Db.TransSaleAdd(Gd.CurUserID, groupid, _tvPicNumber.Text,
         _oldspecie, _tvDest.Text, "", qty, 0, "", "", "",
         _tvTrnTranspcode.Text, _edLicence.Text, _datetrans, days, false, true,
-        _edRemark.Text, "", _tvTrnDocument.Text, "", Db.GroupGetCaID(groupid),
+        _edRemark.Text, "", _tvTrnDocument.Text, "", 0,
         false, DateTime.Now);
 
         // The new transaction is also queued for sync; the 11 passed here is the value this code

@@ -70,7 +70,10 @@ namespace Jallanix
 			{
 				Gd.FillCurUser(Gd.curuser) ;
 				if (_cbRmb.Checked)
+				{
     				Db.UserSetRemember(Gd.CurUserID, true) ;
+					Gd.curuser.Remember = true ;
+				}
 				GotoMain ();
 				return ;
 			}

@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Xml.Linq;
 using Jallanix.Shared.Db;
 using SQLite;
@@ -22,10 +24,11 @@ namespace Jallanix.Tests
         }
 
         /// <summary>Runs Host.exe on the folder with these commands and returns what it printed; the app's service is
-        /// the one at wsUrl, by default a local port where none answers.</summary>
+        /// the one at wsUrl, by default a local port where none answers. Each printed line is handed to onLine as it
+        /// comes; the folder is deleted afterwards unless keep is set.</summary>
         static string Drive(string folder, params string[] commands) => Drive("http://127.0.0.1:9/webservice/webservice.php", folder, commands);
 
-        static string Drive(string wsUrl, string folder, string[] commands)
+        static string Drive(string wsUrl, string folder, string[] commands, Action<string> onLine = null, bool keep = false)
         {
             var host = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Host.exe");
             var psi = new ProcessStartInfo("mono", "\"" + host + "\" \"" + folder + "\"")
@@ -37,13 +40,26 @@ namespace Jallanix.Tests
                 {
                     foreach (var c in commands) p.StandardInput.WriteLine(c);
                     p.StandardInput.Close();
-                    var output = p.StandardOutput.ReadToEnd();
+                    var output = new StringBuilder();
+                    for (string line; (line = p.StandardOutput.ReadLine()) != null; output.AppendLine(line))
+                        onLine?.Invoke(line);
                     Assert.True(p.WaitForExit(60000));
                     Assert.Equal(0, p.ExitCode);
-                    return output;
+                    return output.ToString();
                 }
             }
-            finally { Directory.Delete(folder, true); }
+            finally { if (!keep) Directory.Delete(folder, true); }
+        }
+
+        /// <summary>The PAREIS stand-in on a free local port.</summary>
+        static Pareis.Server Serve()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            var server = new Pareis.Server(((IPEndPoint)free.LocalEndpoint).Port);
+            free.Stop();
+            server.Start();
+            return server;
         }
 
         [Fact]
@@ -74,11 +90,7 @@ namespace Jallanix.Tests
         [Fact]
         public void MortalityScreenSendsTheCausesServiceId()
         {
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            var server = new Pareis.Server(((IPEndPoint)free.LocalEndpoint).Port);
-            free.Stop();
-            server.Start();
+            var server = Serve();
             try
             {
                 // Row 3 of the cause list is "Predator": local id 2, service id 15.
@@ -89,6 +101,35 @@ namespace Jallanix.Tests
                 Assert.Equal("15", (string)death.Attribute("sterfte_oorzaak_id"));
             }
             finally { server.Stop(); }
+        }
+
+        [Fact]
+        public void ASaleKeepsTransportNumber0UntilItsReportIsAnswered()
+        {
+            var server = Serve();
+            var folder = NewFolder();
+            var release = new ManualResetEventSlim();
+            try
+            {
+                Drive(server.Url, folder, new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000", "quit" }, keep: true);
+                // The next start queues the list refresh again; the service holds it until the sale is saved, so the
+                // "get sales" refresh runs before the sale's report.
+                var held = new ManualResetEventSlim();
+                new Thread(() => { lock (server.Data) { held.Set(); release.Wait(); } }).Start();
+                held.Wait();
+                var steps = Drive(server.Url, folder, new[] { "tap btnMainModify", "select spingrp 2", "tap btAddDest", "select listaddressid 1",
+                    "type edduration 3", "check cbVKI", "tap btTrnAdd", "dialog Yes", "drawer 4", "wait 5000", "show", "menu infos", "quit" },
+                    line => { if (line == "> wait 5000") release.Set(); }).Split(new[] { "> " }, StringSplitOptions.None);
+                Assert.Contains("ID 3 / 0 -", steps.Single(t => t.StartsWith("drawer 4")));
+                var transport = server.Data.Elements("account").Elements("transport").Single(t => (string)t.Attribute("Type_transport") == "2" && (string)t.Attribute("LIT-nr") != "5002");
+                Assert.Contains("ID 3 / " + (string)transport.Attribute("LIT-nr") + " -", steps.Single(t => t.StartsWith("show")));
+                Assert.DoesNotContain("TrnAfv", steps.Single(t => t.StartsWith("menu infos")));
+            }
+            finally
+            {
+                release.Set();
+                server.Stop();
+            }
         }
     }
 }

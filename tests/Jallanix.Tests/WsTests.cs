@@ -116,19 +116,6 @@ namespace Jallanix.Tests
         }
 
         [Fact]
-        public void Death_IsReportedWithItsCause()
-        {
-            // The mortality screen queues the service's id of the cause picked in its list.
-            int cause = Db.MortalityCauseGetAll(Acc).First(c => c.Name == "Predator").CaID;
-            Db.ToSyncAdd(Uid, 21, 0, 0, 0, cause, svar1: "982000123456711", svar2: "", svar3: "3ABCD123", dvar1: DateTime.Today);
-
-            Assert.Empty(Sync());
-            var death = Account.Elements("sterfte").Single(s => A(s, "dier_levensnummer") == "982000123456711");
-            Assert.Equal("15", A(death, "sterfte_oorzaak_id"));
-            Assert.Null(Animal("982000123456711"));
-        }
-
-        [Fact]
         public void ARefusedReportLeavesTheQueueWithItsMessage_ARefusedListFetchStaysMarked()
         {
             Db.ToSyncAdd(Uid, 21, 0, svar1: "982000000000999", svar2: "", svar3: "3ABCD123", dvar1: DateTime.Today);
@@ -214,7 +201,7 @@ namespace Jallanix.Tests
         {
             var wethers = Group(104);
             var trn = Db.TransSaleAdd(Uid, wethers.ID, "3ABCD123", 3, "3MNOP003", "", 2, 0, "", "", "", "3QRST001", "XYZ789", DateTime.Today, 3,
-                false, true, "", "", "", "", Db.GroupGetCaID(wethers.ID), false, DateTime.Now);
+                false, true, "", "", "", "", 0, false, DateTime.Now);
             Db.ToSyncAdd(Db.Trans2Sync(trn, 11));
 
             Assert.Empty(Sync());
