@@ -83,8 +83,6 @@ namespace Jallanix
             _toolbar = FindViewById<Android.Support.V7.Widget.Toolbar>(Resource.Id.toolbar);
             _drawerlayout = FindViewById<Android.Support.V4.Widget.DrawerLayout>(Resource.Id.drawerlayout);
             _leftdrawer = FindViewById<ListView>(Resource.Id.listdrawer);
-            // ActionBarDrawerToggle only reacts to a drawer whose Tag is 0.
-            _leftdrawer.Tag = 0;
 
             _leftdrawer.OnItemClickListener = this;
 

@@ -72,9 +72,11 @@ namespace Host
             var top = Ui.Top;
             var arg = w.Length > 1 ? w[1] : "";
             var dialog = Ui.Dialogs.LastOrDefault(d => d.Owner == top);
-            // An open dialog is modal: the screen behind it takes no taps, keys or menu.
+            // An open dialog or chooser is modal: the screen behind it takes no taps, keys or menu.
             if (dialog != null && new[] { "tap", "type", "select", "check", "menu", "drawer" }.Contains(w[0]))
                 throw new Usage("a dialog is open: dialog BUTTONTEXT or back");
+            if (Apps.Chooser != null && new[] { "tap", "type", "select", "check", "menu", "drawer", "dialog", "date", "scan" }.Contains(w[0]))
+                throw new Usage("the image chooser is open: pick FILE or back");
             switch (w[0])
             {
                 case "tap":
@@ -107,9 +109,16 @@ namespace Host
                     dl.OpenDrawer(drawer);
                     list.PerformItemClick(row);
                     break;
+                case "pick":
+                    if (Apps.Chooser == null) throw new Usage("no image chooser is open");
+                    var file = string.Join(" ", w.Skip(1));
+                    if (!File.Exists(file)) throw new Usage("no file " + file);
+                    Apps.Pick(file);
+                    break;
                 case "back":
                     var open = All(top.ContentView).OfType<DrawerLayout>().FirstOrDefault(d => d.OpenedDrawer != null);
-                    if (dialog != null) dialog.Dismiss();
+                    if (Apps.Chooser != null) Apps.Pick(null);
+                    else if (dialog != null) dialog.Dismiss();
                     else if (open != null) open.CloseDrawer(open.OpenedDrawer);
                     else top.OnBackPressed();
                     break;
@@ -131,7 +140,7 @@ namespace Host
                 case "show":
                     break;
                 default:
-                    throw new Usage("commands: tap ID, type ID TEXT, select ID N, check ID, menu ID, drawer N, back, dialog TEXT, date YYYY-MM-DD, scan TAG, wait MS, show, quit");
+                    throw new Usage("commands: tap ID, type ID TEXT, select ID N, check ID, menu ID, drawer N, back, dialog TEXT, date YYYY-MM-DD, scan TAG, pick FILE, wait MS, show, quit");
             }
         }
 
@@ -188,6 +197,7 @@ namespace Host
             }
             foreach (var d in Ui.Dialogs.Where(d => d.Owner == top))
                 Console.WriteLine("  dialog: " + (d is DatePickerDialog dp ? "date " + dp.Date.ToString("yyyy-MM-dd") : "\"" + d.Title + "\" \"" + d.Message + "\"") + " " + string.Join(" ", d.Buttons.Select(b => "[" + b + "]")));
+            if (Apps.Chooser != null) Console.WriteLine("  chooser: \"" + Apps.ChooserTitle + "\" (image/*): pick FILE or back");
             var log = Ui.TakeLog();
             if (Ui.Hud != null && !log.Contains("hud: " + Ui.Hud)) Console.WriteLine("  hud: " + Ui.Hud);
             foreach (var l in log) Console.WriteLine("  " + l);

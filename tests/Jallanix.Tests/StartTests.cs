@@ -131,5 +131,38 @@ namespace Jallanix.Tests
                 server.Stop();
             }
         }
+
+        [Fact]
+        public void APhotoTakenAndAnImagePickedReachTheSaleFormAndTheSalesReport()
+        {
+            var server = Serve();
+            var folder = NewFolder();
+            var picture = Path.Combine(Path.GetTempPath(), "jx-" + Guid.NewGuid().ToString("N") + ".jpg");
+            File.WriteAllBytes(picture, new byte[] { 0xFF, 0xD8, 1, 2, 3, 0xFF, 0xD9 });
+            try
+            {
+                string[] Sale(params string[] photo) => new[] { "tap btnMainModify" }.Concat(photo).Concat(new[] { "select spinani 4", "type edaantal 1",
+                    "tap btAddDest", "select listaddressid 1", "type edduration 3", "check cbVKI", "tap btTrnAdd", "dialog Yes", "wait 3000" }).ToArray();
+                var steps = Drive(server.Url, folder, new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000" }
+                    .Concat(Sale("tap btnTrnPhoto")).Concat(Sale("tap btnTrnImage", "back", "tap btnTrnImage", "pick " + picture)).Concat(new[] { "quit" }).ToArray())
+                    .Split(new[] { "> " }, StringSplitOptions.None);
+                var photo = Path.Combine(folder, "sdcard", "Pictures", "Jallanix", "jallanix_image_");
+                Assert.Contains("tbTrnDocument TextView \"" + photo, steps.Single(t => t.StartsWith("tap btnTrnPhoto")));
+                Assert.Contains("tbTrnDocument TextView \"\"", steps.Single(t => t.StartsWith("back")));
+                Assert.Contains("tbTrnDocument TextView \"" + picture + "\"", steps.Single(t => t.StartsWith("pick")));
+
+                var documents = server.Data.Elements("account").Elements("transport").Elements("document").ToList();
+                Assert.Equal(2, documents.Count);
+                Assert.StartsWith(photo, (string)documents[0].Attribute("name"));
+                Assert.Equal(new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "placeholder.jpg")).Length, (long)documents[0].Attribute("bytes"));
+                Assert.Equal(picture, (string)documents[1].Attribute("name"));
+                Assert.Equal(7, (int)documents[1].Attribute("bytes"));
+            }
+            finally
+            {
+                server.Stop();
+                File.Delete(picture);
+            }
+        }
     }
 }

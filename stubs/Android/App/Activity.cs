@@ -61,12 +61,16 @@ namespace Android.App
 
         public void StartActivityForResult(Intent intent, int requestCode) { Launch(intent, this, requestCode); }
 
+        internal void DeliverResult(int requestCode, Result resultCode, Intent data) { OnActivityResult(requestCode, resultCode, data); }
+
         /// <summary>Android starts the activity after the caller's current step: posted to the UI queue. An intent
-        /// that names no activity finds none here (no other app); a caller waiting for a result gets Canceled.</summary>
+        /// that names no activity goes to the phone's other apps (Host.Apps); where none takes it, a caller waiting
+        /// for a result gets Canceled.</summary>
         internal static void Launch(Intent intent, Activity caller, int requestCode)
         {
             if (intent.Component == null)
             {
+                if (Apps.Launch(intent, caller, requestCode)) return;
                 if (caller == null) throw new ActivityNotFoundException("No Activity found to handle " + intent.Action);
                 Ui.Post(() => caller.OnActivityResult(requestCode, Result.Canceled, null));
                 return;

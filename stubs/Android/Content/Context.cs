@@ -14,7 +14,7 @@ namespace Android.Content
 
         public virtual Resources Resources => Resources.Shared;
         public virtual PackageManager PackageManager { get; } = new PackageManager();
-        public virtual string PackageName => "com.cyvera.jallanix";
+        public virtual string PackageName => (string)Ui.Manifest.Root.Attribute("package");
         public virtual ContentResolver ContentResolver { get; } = new ContentResolver();
 
         public virtual Java.Lang.Object GetSystemService(string name)
@@ -51,9 +51,10 @@ namespace Android.Content
         public int Which { get; }
     }
 
-    /// <summary>No content provider answers here: a query finds nothing.</summary>
+    /// <summary>Only the media provider of the gallery's pictures answers here (Host.Apps).</summary>
     public class ContentResolver : Java.Lang.Object
     {
-        public Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) => null;
+        public Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
+            => Apps.Query(uri, selection, selectionArgs);
     }
 }

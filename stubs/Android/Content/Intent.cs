@@ -22,7 +22,9 @@ namespace Android.Content
         public string Type { get; private set; }
         public Android.Net.Uri Data { get; private set; }
 
-        public static Intent CreateChooser(Intent target, string title) => new Intent(ActionChooser);
+        public const string ExtraTitle = "android.intent.extra.TITLE";
+
+        public static Intent CreateChooser(Intent target, string title) => new Intent(ActionChooser).PutExtra(ExtraTitle, title);
 
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
@@ -33,6 +35,6 @@ namespace Android.Content
         public Intent PutExtra(string name, IParcelable value) { _extras[name] = value; return this; }
 
         public string GetStringExtra(string name) => _extras.TryGetValue(name, out var v) ? v as string : null;
-        public int GetIntExtra(string name, int defaultValue) => _extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
+        internal object Extra(string name) => _extras.TryGetValue(name, out var v) ? v : null;
     }
 }

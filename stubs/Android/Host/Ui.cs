@@ -19,6 +19,9 @@ namespace Android.Host
         /// <summary>The app's generated Resource class, its Resources folder and its files folder.</summary>
         public static Type AppResource;
         public static string ResourcesFolder;
+        public static readonly System.Xml.Linq.XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
+        /// <summary>The app's Properties/AndroidManifest.xml, copied beside it as its Resources are.</summary>
+        public static System.Xml.Linq.XDocument Manifest { get; private set; }
         public static string DataFolder;
         public static readonly List<Activity> Activities = new List<Activity>();
         public static readonly List<Dialog> Dialogs = new List<Dialog>();
@@ -30,6 +33,7 @@ namespace Android.Host
             _uiThread = Thread.CurrentThread;
             AppResource = app.GetTypes().First(t => t.Name == "Resource" && t.GetNestedType("Layout") != null);
             ResourcesFolder = Path.Combine(Path.GetDirectoryName(app.Location), "Resources");
+            Manifest = System.Xml.Linq.XDocument.Load(Path.Combine(Path.GetDirectoryName(app.Location), "Properties", "AndroidManifest.xml"));
             DataFolder = dataFolder;
         }
 

@@ -36,9 +36,12 @@ namespace Android.Net
 {
     public class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
+        string _authority;
         public string Path { get; private set; }
         public static Uri FromFile(Java.IO.File file) => new Uri { Path = file.AbsolutePath };
-        public override string ToString() => "file://" + Path;
+        /// <summary>A content provider's address: content://AUTHORITY/PATH.</summary>
+        internal static Uri Content(string authority, string path) => new Uri { _authority = authority, Path = path };
+        public override string ToString() => _authority == null ? "file://" + Path : "content://" + _authority + Path;
     }
 
     /// <summary>The network is always connected here.</summary>
@@ -74,7 +77,7 @@ namespace Android.Provider
         {
             public static class Media
             {
-                public static Android.Net.Uri ExternalContentUri => null;
+                public static Android.Net.Uri ExternalContentUri { get; } = Android.Net.Uri.Content("media", "/external/images/media");
 
                 public static class InterfaceConsts
                 {

@@ -13,17 +13,24 @@ namespace Android.Text
 
     public interface IInputFilter { }
 
-    /// <summary>Text; a string from HTML keeps only its text.</summary>
+    /// <summary>Text; a string from HTML keeps its text and the address of its first link.</summary>
     public class Spanned : Java.Lang.Object, ISpanned
     {
         readonly string _s;
         public Spanned(string s) { _s = s ?? ""; }
+        internal Spanned(string s, string url) : this(s) { Url = url; }
+        internal string Url { get; }
         public override string ToString() => _s;
     }
 
     public static class Html
     {
-        public static ISpanned FromHtml(string source) => new Spanned(System.Net.WebUtility.HtmlDecode(Regex.Replace(source ?? "", "<[^>]*>", "")));
+        public static ISpanned FromHtml(string source)
+        {
+            var href = Regex.Match(source ?? "", "<a\\s[^>]*href=\"([^\"]*)\"");
+            return new Spanned(System.Net.WebUtility.HtmlDecode(Regex.Replace(source ?? "", "<[^>]*>", "")),
+                href.Success ? System.Net.WebUtility.HtmlDecode(href.Groups[1].Value) : null);
+        }
     }
 
     public class InputFilterLengthFilter : Java.Lang.Object, IInputFilter

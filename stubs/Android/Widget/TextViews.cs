@@ -12,6 +12,7 @@ namespace Android.Widget
     public class TextView : View
     {
         string _text = "";
+        string _url;
         IInputFilter[] _filters = new IInputFilter[0];
 
         public TextView(Context context) : base(context) { }
@@ -26,6 +27,7 @@ namespace Android.Widget
             {
                 var before = _text.Length;
                 _text = value ?? "";
+                _url = null;
                 foreach (var f in _filters)
                     if (f is InputFilterLengthFilter l && _text.Length > l.Max) _text = _text.Substring(0, l.Max);
                 TextChanged?.Invoke(this, new TextChangedEventArgs(_text, 0, before, _text.Length));
@@ -34,11 +36,19 @@ namespace Android.Widget
 
         public Java.Lang.ICharSequence TextFormatted
         {
-            get => new Spanned(_text);
-            set => Text = value?.ToString();
+            get => new Spanned(_text, _url);
+            set { Text = value?.ToString(); _url = (value as Spanned)?.Url; }
         }
 
         public IMovementMethod MovementMethod { get; set; }
+
+        /// <summary>With LinkMovementMethod a tap on a link hands its address to the browser.</summary>
+        public override bool PerformClick()
+        {
+            if (!base.PerformClick()) return false;
+            if (_url != null && MovementMethod is LinkMovementMethod) Host.Apps.Browse(_url);
+            return true;
+        }
 
         public void SetFilters(IInputFilter[] filters) { _filters = filters ?? new IInputFilter[0]; }
     }

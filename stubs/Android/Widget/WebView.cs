@@ -8,16 +8,10 @@ namespace Android.Webkit
     {
         public WebView(Context context) : base(context) { }
 
-        public WebSettings Settings { get; } = new WebSettings();
         public string Url { get; private set; }
 
         public void SetWebViewClient(WebViewClient client) { }
         public void LoadUrl(string url) { Url = url; }
-    }
-
-    public class WebSettings : Java.Lang.Object
-    {
-        public bool JavaScriptEnabled { get; set; }
     }
 
     public class WebViewClient : Java.Lang.Object { }

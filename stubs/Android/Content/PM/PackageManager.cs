@@ -1,4 +1,4 @@
-// Stand-in for Android.Content.PM: the package manager (no camera app here), permissions, activity flags.
+// Stand-in for Android.Content.PM: the package manager (the phone's other apps are Host.Apps), permissions, activity flags.
 using System;
 using System.Collections.Generic;
 
@@ -23,10 +23,12 @@ namespace Android.Content.PM
 
     public class PackageManager : Java.Lang.Object
     {
-        /// <summary>No other app is installed: nothing answers an implicit intent (such as the camera's).</summary>
-        public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags) => new List<ResolveInfo>();
+        /// <summary>One camera app answers the capture intent; no other implicit intent finds an app.</summary>
+        public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags)
+            => Host.Apps.Answers(intent) ? new List<ResolveInfo> { new ResolveInfo() } : new List<ResolveInfo>();
 
+        /// <summary>The app's own package, as its manifest says.</summary>
         public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
-            => new PackageInfo { VersionName = "1.0" };
+            => new PackageInfo { VersionName = (string)Host.Ui.Manifest.Root.Attribute(Host.Ui.AndroidNs + "versionName") };
     }
 }

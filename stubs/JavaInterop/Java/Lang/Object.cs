@@ -71,9 +71,10 @@ namespace Java.Lang
 
         protected virtual void Dispose(bool disposing) { }
 
-        // Boxing to and from java.lang.Integer (e.g. a view's Tag).
+        // Boxing to and from java.lang.Integer (e.g. a view's Tag). As in Mono.Android, where the unboxing goes
+        // through Convert.ToInt32, null is 0.
         public static implicit operator Object(int value) { return new Integer(value); }
-        public static explicit operator int(Object value) { return ((Integer)value).IntValue(); }
+        public static explicit operator int(Object value) { return value == null ? 0 : ((Integer)value).IntValue(); }
 
         // The Java object's toString().
         public override string ToString()
