@@ -66,14 +66,16 @@ namespace Android.Host
         /// file of picture N for the selection "_id = ?". Anything else finds nothing.</summary>
         internal static Android.Database.ICursor Query(Android.Net.Uri uri, string selection, string[] selectionArgs)
         {
+            var s = uri.ToString();
+            var doc = "content://" + Documents + "/document/image:";
             lock (Images)
             {
-                var doc = uri.ToString().Split(new[] { "content://" + Documents + "/document/image:" }, StringSplitOptions.None);
-                if (doc.Length == 2 && int.TryParse(doc[1], out var n) && n >= 1 && n <= Images.Count)
-                    return new Row(new[] { "document_id" }, new[] { "image:" + n });
-                if (uri.ToString() == MediaStore.Images.Media.ExternalContentUri.ToString() && selection?.Replace(" ", "") == MediaStore.Images.Media.InterfaceConsts.Id + "=?"
-                    && int.TryParse(selectionArgs?[0], out n) && n >= 1 && n <= Images.Count)
-                    return new Row(new[] { MediaStore.Images.Media.InterfaceConsts.Id, MediaStore.Images.Media.InterfaceConsts.Data }, new[] { n.ToString(), Images[n - 1] });
+                bool Known(string id, out int n) => int.TryParse(id, out n) && n >= 1 && n <= Images.Count;
+                if (s.StartsWith(doc) && Known(s.Substring(doc.Length), out var m))
+                    return new Row(new[] { "document_id" }, new[] { "image:" + m });
+                if (s == MediaStore.Images.Media.ExternalContentUri.ToString() && selection?.Replace(" ", "") == MediaStore.Images.Media.InterfaceConsts.Id + "=?"
+                    && Known(selectionArgs?[0], out m))
+                    return new Row(new[] { MediaStore.Images.Media.InterfaceConsts.Id, MediaStore.Images.Media.InterfaceConsts.Data }, new[] { m.ToString(), Images[m - 1] });
                 return null;
             }
         }

@@ -19,7 +19,6 @@ namespace Android.Host
         /// <summary>The app's generated Resource class, its Resources folder and its files folder.</summary>
         public static Type AppResource;
         public static string ResourcesFolder;
-        public static readonly System.Xml.Linq.XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
         /// <summary>The app's Properties/AndroidManifest.xml, copied beside it as its Resources are.</summary>
         public static System.Xml.Linq.XDocument Manifest { get; private set; }
         public static string DataFolder;

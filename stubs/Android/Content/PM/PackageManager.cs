@@ -23,12 +23,14 @@ namespace Android.Content.PM
 
     public class PackageManager : Java.Lang.Object
     {
+        static readonly System.Xml.Linq.XNamespace A = "http://schemas.android.com/apk/res/android";
+
         /// <summary>One camera app answers the capture intent; no other implicit intent finds an app.</summary>
         public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags)
             => Host.Apps.Answers(intent) ? new List<ResolveInfo> { new ResolveInfo() } : new List<ResolveInfo>();
 
         /// <summary>The app's own package, as its manifest says.</summary>
         public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
-            => new PackageInfo { VersionName = (string)Host.Ui.Manifest.Root.Attribute(Host.Ui.AndroidNs + "versionName") };
+            => new PackageInfo { VersionName = (string)Host.Ui.Manifest.Root.Attribute(A + "versionName") };
     }
 }
