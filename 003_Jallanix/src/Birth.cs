@@ -73,8 +73,7 @@ namespace Jallanix
 			_edNrRam = _view.FindViewById<EditText> (Resource.Id.Birth__edNrRam);
 			_edNrRam.TextChanged += (sender, e) => { CheckAddBut();};
 			_edNrDood = _view.FindViewById<EditText> (Resource.Id.Birth__edNrDood);
-			// Runs before _edNrDood gets a change handler, which it never gets, so the dead count
-			// does not re-check the confirm button as it is typed.
+			_edNrDood.TextChanged += (sender, e) => { CheckAddBut();};
 			CheckAddBut();
 			_edRemark = _view.FindViewById<EditText>(Resource.Id.Birth__edRemark);
 			_btDate = _view.FindViewById<Button>(Resource.Id.Birth__btDate);
@@ -228,9 +227,9 @@ namespace Jallanix
 			// Female and male buttons are enabled only when the newborn tag field holds exactly 15
 			// characters.
 			_btooi.Enabled = _btram.Enabled = _edIdcode.Text.Length == 15;
-			// && binds tighter than ||, so the breed check applies only to the dead-lamb count;
-			// any live female or male count enables confirm regardless of the selected breed.
-			_btConfirm.Enabled = nrOoi > 0 || nrRam > 0 || nrDood > 0 && (Gd.curuser.DefanitypeID != 1 || _spinrace.SelectedItem.GetHashCode() > 0);
+			// The breed check applies to every count; confirm needs at least one newborn and, for
+			// animal type 1, a selected breed.
+			_btConfirm.Enabled = (nrOoi > 0 || nrRam > 0 || nrDood > 0) && (Gd.curuser.DefanitypeID != 1 || _spinrace.SelectedItem.GetHashCode() > 0);
 		}
 
 

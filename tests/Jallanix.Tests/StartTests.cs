@@ -104,6 +104,21 @@ namespace Jallanix.Tests
         }
 
         [Fact]
+        public void ABirthOfDeadLambsOnlyIsReported()
+        {
+            var server = Serve();
+            try
+            {
+                Drive(server.Url, NewFolder(), new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000",
+                    "drawer 0", "type Birth_edIdmother 982000123456701", "type Birth__edNrDood 2", "tap Birth__btConfirm", "wait 3000", "quit" });
+                var litter = server.Data.Elements("account").Elements("worp").Single();
+                Assert.Equal("982000123456701", (string)litter.Attribute("moeder"));
+                Assert.Equal("2", (string)litter.Attribute("dood"));
+            }
+            finally { server.Stop(); }
+        }
+
+        [Fact]
         public void ASaleKeepsTransportNumber0UntilItsReportIsAnswered()
         {
             var server = Serve();
