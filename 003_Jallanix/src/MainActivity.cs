@@ -257,7 +257,7 @@ namespace Jallanix
                 {
                     // Mode 3 removes the matching entry. Any other mode copies the name into the
                     // existing object, so views holding that object see the change.
-                    var ch = Gd.curmedicines.SingleOrDefault((i) => i.ID == wh.ID);
+                    var ch = Gd.curmedicines?.SingleOrDefault((i) => i.ID == wh.ID);
                     if(ch != null)
                     {
                         if(mode == 3)
@@ -297,7 +297,7 @@ namespace Jallanix
                 }
                 else
                 {
-                    var ch = Gd.curmotcause.SingleOrDefault((i) => i.ID == wh.ID);
+                    var ch = Gd.curmotcause?.SingleOrDefault((i) => i.ID == wh.ID);
                     if (ch != null)
                     {
                         if (mode == 3)
@@ -382,6 +382,20 @@ namespace Jallanix
             base.OnRestart();
         }
 
+        protected override void OnDestroy()
+        {
+            RfidReader.RfidError -= RfidReader_RfidError;
+            RfidReader.RfidRunChanged -= RfidReader_RfidRunChanged;
+            Db.GroupChanged -= Db_GroupChanged;
+            Db.ToSyncChanged -= Db_ToSyncChanged;
+            Db.AddressChanged -= Db_AddressChanged;
+            Db.TransChanged -= Db_TransChanged;
+            Db.InfosChanged -= Db_InfosChanged;
+            Db.MortalityCauseChanged -= Db_MortalityCauseChanged;
+            Db.MedicineChanged -= Db_MedicineChanged;
+            base.OnDestroy();
+        }
+
         /// <summary>
         /// Each scan result gets its own sound and vibration so that it can be told apart without
         /// looking. Error has a long three-pulse pattern, Double has two pulses, and Scanned has
@@ -453,8 +467,7 @@ namespace Jallanix
             cursor = ContentResolver.Query(
                MediaStore.Images.Media.ExternalContentUri,
                null, MediaStore.Images.Media.InterfaceConsts.Id + " = ? ", new[] { document_id }, null);
-            cursor.MoveToFirst();
-            String path = cursor.GetString(cursor.GetColumnIndex(MediaStore.Images.Media.InterfaceConsts.Data));
+            String path = cursor.MoveToFirst() ? cursor.GetString(cursor.GetColumnIndex(MediaStore.Images.Media.InterfaceConsts.Data)) : "";
             cursor.Close();
  
             return path;
@@ -540,7 +553,7 @@ namespace Jallanix
                 }
                 else
                 {
-                    var ch = Gd.curaddr.SingleOrDefault((i) => i.ID == wh.ID);
+                    var ch = Gd.curaddr?.SingleOrDefault((i) => i.ID == wh.ID);
                     if(ch != null)
                     {
                         if(mode == 3)

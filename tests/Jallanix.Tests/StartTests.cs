@@ -93,12 +93,16 @@ namespace Jallanix.Tests
             var server = Serve();
             try
             {
-                // Row 3 of the cause list is "Predator": local id 2, service id 15.
-                Drive(server.Url, NewFolder(), new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000",
-                    "drawer 7", "tap otherfunc_btMortality", "tap btRfid", "type edAlias 982000123456711", "select spCause 3", "tap btAdd", "wait 3000", "quit" });
+                // Row 3 of the cause list is "Predator": local id 2, service id 15. After a log out and in, the refused
+                // report of an unknown tag sounds once.
+                var output = Drive(server.Url, NewFolder(), new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000",
+                    "menu menudelete", "type edPwd demo1234", "tap btLogin", "wait 3000",
+                    "drawer 7", "tap otherfunc_btMortality", "tap btRfid", "type edAlias 982000123456711", "select spCause 3", "tap btAdd", "wait 3000",
+                    "tap otherfunc_btMortality", "tap btRfid", "type edAlias 982000000000999", "tap btAdd", "wait 3000", "quit" });
                 var death = server.Data.Elements("account").Elements("sterfte").Single();
                 Assert.Equal("982000123456711", (string)death.Attribute("dier_levensnummer"));
                 Assert.Equal("15", (string)death.Attribute("sterfte_oorzaak_id"));
+                Assert.Single(output.Split('\n'), line => line.Trim() == "sound: beeperror");
             }
             finally { server.Stop(); }
         }
