@@ -87,6 +87,8 @@ namespace Jallanix
             {
                 // SetSelection in Init also fires ItemSelected; this check stops that from saving
                 // the user when nothing changed.
+                if (_spinubn.SelectedItemPosition < 0 || _spinubn.SelectedItemPosition >= _lstUbn.Count)
+                    return;
                 if (Jallanix.Shared.Gd.Gd.curuser.Defubn != _lstUbn[_spinubn.SelectedItemPosition].Name)
                 {
 
