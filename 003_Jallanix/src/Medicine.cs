@@ -258,11 +258,12 @@ namespace Jallanix
             var med1 = _spmed1.SelectedItem?.GetHashCode() ?? 0;
             var med2 = _spmed2.SelectedItem?.GetHashCode() ?? 0;
             var med3 = _spmed3.SelectedItem?.GetHashCode() ?? 0;
-            // Alias needs 3 to 5 characters and an RFID exactly 15; only RFID mode also requires
+            // Alias needs 3 to 5 characters and an RFID exactly 15; every mode also requires
             // medicine 1 with a positive dose before Add is enabled.
-            _btAdd.Enabled = (_mode == EnIputMode.Group && (_spgrp.SelectedItem?.GetHashCode() ?? 0) > 0)
+            _btAdd.Enabled = ((_mode == EnIputMode.Group && (_spgrp.SelectedItem?.GetHashCode() ?? 0) > 0)
                                || (_mode == EnIputMode.Alias && _edAlias.Text.Length >= 3 && _edAlias.Text.Length <= 5)
-                               || (_mode == EnIputMode.Rfid && _edRfid.Text.Length == 15 && med1 > 0 && decimal.TryParse(_edmed1.Text, out var n) && n > 0);
+                               || (_mode == EnIputMode.Rfid && _edRfid.Text.Length == 15))
+                               && med1 > 0 && decimal.TryParse(_edmed1.Text, out var n) && n > 0;
             // als de spinners hetzelfde zijn, sp2/sp3 op nothing zetten
             if (med2 == med1 && med2 != 0) { _spmed2.SetSelection(0); med2 = 0; }
             // Medicine 3 is cleared when it matches 1 or 2, but only if it is set, so two empty
