@@ -35,7 +35,7 @@ namespace Jallanix.Shared
 
             return false;
         }
-        protected class CheckItem
+        private class CheckItem
         {
             public string Rfid { get; set; }
 
