@@ -129,7 +129,8 @@ namespace Jallanix.Tests
             {
                 var fetch = new DbTosync { UserID = stale.ID, Command = 101, Placed = DateTime.Now, Svar1 = stale.User };
                 Db.ToSyncAdd(fetch);
-                Ws.ProcToSync(fetch);
+                // the refusal is that user's message, not the current user's
+                Assert.Empty(Sync());
                 // kept, out of the run, so the list is not queued again
                 Assert.Equal(new[] { 999 }, Db.ToSyncGetComS1(101, "demo")?.Select(t => t.Status));
             }

@@ -865,6 +865,7 @@ namespace Jallanix.Shared.Db
 		{
 			return InfoAdd(new DbInfos
 			{
+				UserID = userID,
 				Loc = loc,
 				Level = level,
 				Status = 0,
@@ -1332,8 +1333,8 @@ namespace Jallanix.Shared.Db
 				d.GrpId = caid;
 				d.CatransID = cali;
 				d.Vkicert = envd;
+				TransUpdate(d);
 			}
-			TransUpdate(d);
 			return true;
 		}
 		/// <summary>
@@ -1773,7 +1774,7 @@ namespace Jallanix.Shared.Db
 				CaID = caid,
 				Name = name,
 				LocQuan = 0,
-				Anitype = Gd.Gd.CurDefAniID,
+				Anitype = anitype,
 				Created = DateTime.Now
 			};
 
@@ -1935,7 +1936,7 @@ namespace Jallanix.Shared.Db
 		public static bool SelectionFileDeleteByAccount(string account)
 		{
 			lock (_lock)
-				_db.Execute("delete from Medicine where Account = ?", account);
+				_db.Execute("delete from SelectionFiles where Account = ?", account);
 			return true;
 		}
 
@@ -2067,6 +2068,7 @@ namespace Jallanix.Shared.Db
 			_db.CreateTable<DbInfos>();
 			_db.CreateTable<DbMortalityCause>();
 			_db.CreateTable<DbMedicine>();
+			_db.CreateTable<DbSelectionFiles>();
 		}
 
 		/// <summary>
