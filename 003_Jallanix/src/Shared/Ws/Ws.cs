@@ -1554,14 +1554,19 @@ namespace Jallanix.Shared.Ws
 
 
                     string errno;
-                    // The return code is not checked here; the empty array set before the call is
-                    // what keeps an empty or failed reply from throwing.
+                    // A nonzero code only warns and leaves the local causes untouched; the empty
+                    // array set before the call keeps an empty reply from throwing.
                     errno = jallanix.app_sterfteOorzakenOphalen(
                         Gd.Gd.appversion, // app version number
                         usr.User, // username app user
                         usr.Passwd, // password app user
                         out errmes, // error
                         out oorzaken);
+                    if (errno != "0")
+                    {
+                        Db.Db.AddWarnMes(ts.UserID, 2, "ca:" + errmes);
+                        return true;
+                    }
 
                     List<DbMortalityCause> ldbmortac = Db.Db.MortalityCauseGetAll(ts.Svar1);
 
@@ -1631,14 +1636,19 @@ namespace Jallanix.Shared.Ws
 
 
                     string errno;
-                    // Like mortality causes, the code is ignored; an unchanged empty array would
-                    // delete every local medicine.
+                    // Like mortality causes, a nonzero code only warns and leaves the local
+                    // medicines untouched.
                     errno = jallanix.app_medicatieTypesOphalen(
                         Gd.Gd.appversion, // app version number
                         usr.User, // username app user
                         usr.Passwd, // password app user
                         out errmes, // error
                         out medicamenten);
+                    if (errno != "0")
+                    {
+                        Db.Db.AddWarnMes(ts.UserID, 2, "ca:" + errmes);
+                        return true;
+                    }
 
                     List<DbMedicine> ldbmedi = Db.Db.MedicineGetAll(ts.Svar1);
 
