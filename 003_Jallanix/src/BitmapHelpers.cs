@@ -11,7 +11,7 @@ namespace Jallanix
 		{
 		    BitmapFactory.Options options = new BitmapFactory.Options {InPurgeable=true, InJustDecodeBounds = false, InSampleSize =4};
 		    
-		    FileInfo fi = new FileInfo(fileName);
+		    FileInfo fi = File.Exists(fileName) ? new FileInfo(fileName) : null;
 		    if (fi != null)
 		    {
 		        options.InSampleSize = Math.Max( (int)(fi.Length / 1000000), 1) ;
