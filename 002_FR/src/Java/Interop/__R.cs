@@ -534,7 +534,7 @@ namespace FR.Ralsadex.Tools.Serialcommunication
 		{
 			global::FR.Ralsadex.Tools.Serialcommunication.ISerialCommunication __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Tools.Serialcommunication.ISerialCommunication> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Native-to-managed path: the Java byte array is copied into a managed array, the
-			// managed implementation fills it, and line 484 writes it back so the Java caller sees
+			// managed implementation fills it, and the copy-back below writes it back so the Java caller sees
 			// the received bytes.
 			byte[] p2 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 			int __ret = __this.ReceiveCom (p0, p1, p2);
