@@ -72,7 +72,7 @@ namespace Jallanix
         {
             // The click position indexes the adapter directly, so adapter order must match the
             // list rows.
-            this.AddressClick?.Invoke(this, _adapter[(int) e.Position]);
+            this.AddressClick?.Invoke(this, _adapter[e.Position]);
         }
         
         public delegate void AdressAddHandler(object Sender);

@@ -163,7 +163,7 @@ namespace Jallanix
 					// dropped.
 					if (Activity != null && _view.Visibility == ViewStates.Visible)
 					{
-						((MainActivity)Activity).RunOnUiThread(() =>
+						Activity.RunOnUiThread(() =>
 						{
 							// Setting the text runs CheckAddBut, which enables the add button only
 							// for a 15-character code; a scan of any other length is cleared

@@ -208,7 +208,7 @@ namespace Jallanix
 
 		void RfidReader_NewRfidScanned (object caller, string rfid)
 		{
-			((MainActivity)Activity).RunOnUiThread (() => {
+			Activity.RunOnUiThread (() => {
 				// A scan goes to the mother field only when it has focus and the ID-code mode is
 				// active; focus then moves on so the next scan fills the newborn tag.
 				if (_edIdMother.HasFocus && _mode == EnIputMode.IDcode) {

@@ -52,7 +52,7 @@ namespace Jallanix
 			_listGrp = view.FindViewById<ListView>(Resource.Id.listgroups);
 			_adapter = new GroupsAdapter(view.Context);
 			_listGrp.Adapter = _adapter;
-			_listGrp.ItemClick += (sender, e) => GroupClick?.Invoke(this, (int)e.Position);
+			_listGrp.ItemClick += (sender, e) => GroupClick?.Invoke(this, e.Position);
 
 			_fabAddGrp = view.FindViewById<FloatingActionButton>(Resource.Id.btnAddGroup);
 			_fabAddGrp.AttachToListView(_listGrp);

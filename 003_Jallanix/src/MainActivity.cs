@@ -476,9 +476,8 @@ namespace Jallanix
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
              base.OnActivityResult(requestCode, resultCode, data);
-            // Result code -1 is Activity.RESULT_OK. Request 1966 is the camera capture started in
-            // Event_TransSaleTakePhoto.
-            if ((int)resultCode == -1 && requestCode == 1966)
+            // Request 1966 is the camera capture started in Event_TransSaleTakePhoto.
+            if (resultCode == Result.Ok && requestCode == 1966)
             {
                 // The media scanner is told about the new file so that it shows up in the gallery.
                 // The file path is kept from the Uri that was passed to the camera, because this
@@ -502,7 +501,7 @@ namespace Jallanix
 
                 GC.Collect();
             }
-            else if((int)resultCode == -1 && requestCode == 1969)
+            else if(resultCode == Result.Ok && requestCode == 1969)
             {
                 PhotoSave.imagepath = data.Data;
                 PhotoSave.filepath = GetPathToImage(data.Data);

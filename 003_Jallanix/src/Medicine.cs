@@ -310,7 +310,7 @@ namespace Jallanix
             {
                 if (_mode == EnIputMode.Rfid)
                 {
-                    ((MainActivity)Activity).RunOnUiThread(() =>
+                    Activity.RunOnUiThread(() =>
                     {
                         _edAlias.Text = "";
                         _edRfid.Text = rfid;

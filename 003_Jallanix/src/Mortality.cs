@@ -120,7 +120,7 @@ namespace Jallanix
                 // The parameters are positional, so the order must match Db.ToSyncAdd exactly.
                 // Here the death date goes in the slot that ReNumber fills with its re-tag date.
                 Db.ToSyncAdd(user, typ, renum, mortality, weaned, mortalitycause, devenir, nresult,
-            (int)m1, (int)w1, (int)m2, (int)w2, (int)type, d1, d2, ubn, age, ver, datemort, daternum, datesevr, dated1, dated2, poids, tour, long1, long2, imc);
+            m1, w1, m2, w2, type, d1, d2, ubn, age, ver, datemort, daternum, datesevr, dated1, dated2, poids, tour, long1, long2, imc);
                 // Listeners are notified after the row is queued, so they see the entry already
                 // stored.
                 MortalityAdded?.Invoke(this);

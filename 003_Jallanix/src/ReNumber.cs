@@ -113,7 +113,7 @@ namespace Jallanix
 
                 // The values picked in the race and sex spinners are not part of this call.
                 Db.ToSyncAdd(user, typ, renum, mortality, weaned, mortalitycause, devenir, nresult,
-            (int)m1, (int)w1, (int)m2, (int)w2, (int)type, d1, d2, ubn, age, ver, daternum, datemort, datesevr, dated1, dated2, poids, tour, long1, long2, imc);
+            m1, w1, m2, w2, type, d1, d2, ubn, age, ver, daternum, datemort, datesevr, dated1, dated2, poids, tour, long1, long2, imc);
                 ReNumberAdded?.Invoke(this);
             };
 

@@ -53,7 +53,7 @@ namespace Jallanix
             fab.AttachToListView(_listTransp);
             fab.Click += (sender, e) => AddTran?.Invoke(this);
 
-            _listTransp.ItemClick += (sender, e) => TransClick?.Invoke(this,(int) e.Position);
+            _listTransp.ItemClick += (sender, e) => TransClick?.Invoke(this,e.Position);
          
             return view;
         }

@@ -199,7 +199,7 @@ namespace Jallanix
                 // always MainActivity.
                 if (Activity != null && _view.Visibility == ViewStates.Visible)
                 {
-                    (Activity as MainActivity).RunOnUiThread(new Action(() =>
+                    Activity.RunOnUiThread(new Action(() =>
                     {
                         {
                             _edIdCode.Text = rfid;

@@ -61,7 +61,7 @@ namespace Jallanix
 
             // Only the position is passed, so handlers read the item from Gd.curtrnsale and rely
             // on the list order matching the rows.
-            _listTransp.ItemClick += (sender, e) => TransClick?.Invoke(this,(int) e.Position);
+            _listTransp.ItemClick += (sender, e) => TransClick?.Invoke(this,e.Position);
          
             return view;
         }

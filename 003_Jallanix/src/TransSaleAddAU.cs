@@ -121,9 +121,9 @@ namespace Jallanix
 
             _btTrnAdd = _view.FindViewById<Button>(Resource.Id.btTrnAdd);
             _btDate = _view.FindViewById<Button>(Resource.Id.bttrndate);
-            ((TextView)_btDate).Text = DateTime.Now.ToString("d");
+            _btDate.Text = DateTime.Now.ToString("d");
             _btDateEnvd = _view.FindViewById<Button>(Resource.Id.bttrnenvddate);
-            ((TextView)_btDateEnvd).Text = DateTime.Now.ToString("d");
+            _btDateEnvd.Text = DateTime.Now.ToString("d");
             _btAddrDest = _view.FindViewById<Button>(Resource.Id.btAddDest);
             _btAddrDiff = _view.FindViewById<Button>(Resource.Id.btAddDiff);
             _btAddrTrn = _view.FindViewById<Button>(Resource.Id.bttrncode);
@@ -309,15 +309,15 @@ namespace Jallanix
                 if (grp != null)
                 {
 					sp = grp.Anitype;
-					((TextView)_edAantal).Text = (grp.CaQuan + grp.LocQuan).ToString();
-					((TextView)_edAantal).Enabled = false;
+					_edAantal.Text = (grp.CaQuan + grp.LocQuan).ToString();
+					_edAantal.Enabled = false;
 					_spinrace.Enabled = false;
 					_spinani.Enabled = false;
 				}
 			}
 			else
 			{
-				((TextView)_edAantal).Enabled = true;
+				_edAantal.Enabled = true;
 				_spinrace.Enabled = true;
 				_spinani.Enabled = true;
 			}
@@ -415,12 +415,12 @@ namespace Jallanix
             _tvTrnDocument.Text = "";
             _tvTrnTranspcode.Text = "";
             _tvDiff.Text = "";
-            ((TextView)_edLicence).Text = "";
-			((TextView)_edDuration).Text = "";
-            ((TextView)_edTrnExOption).Text = "";
-            ((TextView)_edTrnPicOnTag).Text = "";
-            ((TextView)_edRemark).Text = "";
-			((TextView)_edAantal).Text = "";
+            _edLicence.Text = "";
+			_edDuration.Text = "";
+            _edTrnExOption.Text = "";
+            _edTrnPicOnTag.Text = "";
+            _edRemark.Text = "";
+			_edAantal.Text = "";
 			_spinrem.SetSelection(0);
 			_spinani.SetSelection(0);
 
@@ -428,13 +428,13 @@ namespace Jallanix
 			// Both dates start as the same moment, so the food chain information date defaults to
 			// the transport date.
 			_dateenvd = _datetrans;
-			((TextView)_btDate).Text = _datetrans.ToString("d");
-			((TextView)_btDateEnvd).Text = _datetrans.ToString("d");
+			_btDate.Text = _datetrans.ToString("d");
+			_btDateEnvd.Text = _datetrans.ToString("d");
 
 			_cbVki.Checked = false;
 			_cbDeclare.Checked = false;
 
-			((ScrollView)_view.FindViewById<ScrollView>(Resource.Id.scrollView1)).ScrollTo(0, 0);
+			_view.FindViewById<ScrollView>(Resource.Id.scrollView1).ScrollTo(0, 0);
 
         }
 		
@@ -445,7 +445,7 @@ namespace Jallanix
         public void SetEdit(View vw, int id, string txt, ref EditText ed)
         {
             ed = vw.FindViewById<EditText>(id);
-            ((TextView)ed).Text = txt;
+            ed.Text = txt;
 
         }
 
@@ -462,7 +462,7 @@ namespace Jallanix
                 if (dt <= DateTime.Now)
                 {
                     _datetrans = dt;
-                    ((TextView)_btDate).Text = _datetrans.ToString("d");
+                    _btDate.Text = _datetrans.ToString("d");
                 }
                 else
                     Toast.MakeText(_view.Context, Resources.GetText(Resource.String.errbadreceive), ToastLength.Short).Show();
@@ -474,7 +474,7 @@ namespace Jallanix
                 if (dt <= DateTime.Now.AddDays(3))
                 {
                     _dateenvd = dt;
-                    ((TextView)_btDateEnvd).Text = _dateenvd.ToString("d");
+                    _btDateEnvd.Text = _dateenvd.ToString("d");
                 }
                 else
                     Toast.MakeText(_view.Context, Resources.GetText(Resource.String.errbadreceive), ToastLength.Short).Show();
@@ -515,9 +515,9 @@ namespace Jallanix
         {
             int val1;
             int val2;
-            _btTrnAdd.Enabled = _tvDest.Text.Length > 0 && ((TextView)_edAantal).Text.Length > 0 && 
-                int.TryParse(((TextView)_edAantal).Text, out val1) && (val1 > 0) && _cbVki.Checked && 
-                int.TryParse(((TextView)_edDuration).Text, out val2) &&
+            _btTrnAdd.Enabled = _tvDest.Text.Length > 0 && _edAantal.Text.Length > 0 && 
+                int.TryParse(_edAantal.Text, out val1) && (val1 > 0) && _cbVki.Checked && 
+                int.TryParse(_edDuration.Text, out val2) &&
                 (!(_cbDeclare.Checked) || _tvTrnTranspcode.Text.Length > 0);
 		}
 
@@ -557,15 +557,15 @@ namespace Jallanix
 				int grpid = ((SpinnerItem)_spingrp.SelectedItem).GetHashCode();
                 // The parse results are ignored. The enable rules have already checked both
                 // values, and a failed parse would leave 0.
-                int dur; int.TryParse(((TextView)_edDuration).Text, out dur);
-                int aantal; int.TryParse(((TextView)_edAantal).Text, out aantal);
+                int dur; int.TryParse(_edDuration.Text, out dur);
+                int aantal; int.TryParse(_edAantal.Text, out aantal);
                 var dbtrans = Db.TransSaleAdd(Gd.CurUserID, grpid, _tvPicNumber.Text, _oldspecie,
                     _tvDest.Text, _tvDiff.Text, aantal, 
                     ((SpinnerItem)_spinani.SelectedItem).GetHashCode(), ((SpinnerItem)_spinrace.SelectedItem).ToString(),
-                    ((TextView)_edTrnExOption).Text, ((TextView)_edTrnPicOnTag).Text, 
-                    _tvTrnTranspcode.Text, ((TextView)_edLicence).Text,
+                    _edTrnExOption.Text, _edTrnPicOnTag.Text, 
+                    _tvTrnTranspcode.Text, _edLicence.Text,
                     _datetrans, dur, 
-                    _cbCaVki.Checked, _cbVki.Checked, ((TextView)_edRemark).Text, 
+                    _cbCaVki.Checked, _cbVki.Checked, _edRemark.Text, 
                     ((SpinnerItem)_spinrem.SelectedItem).GetHashCode().ToString(), _tvTrnDocument.Text, "",
 					0, _cbDeclare.Checked, _dateenvd);
 				// The sync entry is queued only after the local save, so it refers to the stored
