@@ -439,8 +439,7 @@ namespace Jallanix
                 ICursor cursor = this.ContentResolver.Query(uri, proj, null, null, null);
                 int column_index = cursor.GetColumnIndex(MediaStore.Images.Media.InterfaceConsts.Data);
                 cursor.MoveToFirst();
-                var pth = cursor.GetString(column_index);
-                return pth;
+                return cursor.GetString(column_index);
             }
             catch
             {

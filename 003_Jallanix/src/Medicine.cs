@@ -327,14 +327,13 @@ namespace Jallanix
             {
                 // Entry 0 with ID 0 is the "---" placeholder; CheckAddButton treats ID 0 as no
                 // group. Only groups for the user's default UBN are listed.
-                List<Shared.SpinnerItem> ggg = new List<Shared.SpinnerItem> {new Shared.SpinnerItem(0, "---")};
-                var tt = ggg;
+                List<Shared.SpinnerItem> groups = new List<Shared.SpinnerItem> {new Shared.SpinnerItem(0, "---")};
                 foreach (var dbGroup in Shared.Gd.Gd.curgrp)
                 {
                     if (dbGroup.Myubn == Shared.Gd.Gd.curuser.Defubn)
-                        tt.Add(new Shared.SpinnerItem(dbGroup.ID, dbGroup.Name));
+                        groups.Add(new Shared.SpinnerItem(dbGroup.ID, dbGroup.Name));
                 }
-                var ad = new ArrayAdapter(Context, Android.Resource.Layout.SimpleSpinnerItem, tt);
+                var ad = new ArrayAdapter(Context, Android.Resource.Layout.SimpleSpinnerItem, groups);
                 ad.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
                 _spgrp.Adapter = ad;
 

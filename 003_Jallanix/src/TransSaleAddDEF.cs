@@ -320,10 +320,8 @@ namespace Jallanix
         _edRemark.Text, "", _tvTrnDocument.Text, "", 0,
         false, DateTime.Now);
 
-        // The new transaction is also queued for sync; the 11 passed here is the value this code
-        // sends to Trans2Sync for a sale.
-        DbTosync t = Db.Trans2Sync(trn, 11);
-        Db.ToSyncAdd(t);
+        // The new transaction is also queued for sync.
+        Db.ToSyncAdd(Db.Trans2Sync(trn, (int)SyncTypes.sttransadd));
 
         // The host gets the fragment that opened this form so it can go back to it.
         TransAdded?.Invoke(this, _from);
