@@ -1680,7 +1680,7 @@ namespace Jallanix.Shared.Db
 
 		/// <summary>
 		/// Syncs the shared group cache in place rather than replacing it, so any code holding the
-		/// list or its items sees the new values. dota begins as a copy of the cache; each group
+		/// list or its items sees the new values. stalegroups begins as a copy of the cache; each group
 		/// found in the database is crossed off, and whatever is left was not in the database and
 		/// is removed. For example, a cache of 1,2,3 and a database of 2,4 leave 2 (updated), 4
 		/// (added) and 3 removed, and 1 removed as well.
@@ -1689,7 +1689,7 @@ namespace Jallanix.Shared.Db
 		{
 			List<DbGroup> grp = GetAllGroupsByUserID(id);
 
-			var dota = new List<DbGroup>(Gd.Gd.curgrp);
+			var stalegroups = new List<DbGroup>(Gd.Gd.curgrp);
 
 			if (grp != null)
 			{
@@ -1701,11 +1701,11 @@ namespace Jallanix.Shared.Db
 						if (Gd.Gd.curgrp[i].ID == g.ID)
 						{
 							found = true;
-							for (int todel = dota.Count - 1; todel >= 0; todel--)
+							for (int todel = stalegroups.Count - 1; todel >= 0; todel--)
 							{
-								if (dota[todel].ID == g.ID)
+								if (stalegroups[todel].ID == g.ID)
 								{
-									dota.RemoveAt(todel);
+									stalegroups.RemoveAt(todel);
 									break;
 								}
 							}
@@ -1724,9 +1724,9 @@ namespace Jallanix.Shared.Db
 				}
 			}
 
-			if (dota != null && dota.Count > 0) // not updated, must be deleted
+			if (stalegroups != null && stalegroups.Count > 0) // not updated, must be deleted
 			{
-				foreach (DbGroup d in dota)
+				foreach (DbGroup d in stalegroups)
 				{
 					for (int i = Gd.Gd.curgrp.Count - 1; i >= 0; i--)
 					{

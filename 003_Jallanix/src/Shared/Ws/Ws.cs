@@ -852,8 +852,8 @@ namespace Jallanix.Shared.Ws
                 Db.Db.AddWarnMes(ts.UserID, 2, "ca:" + linrn);
               }
 
-              int tmp;
-              if (int.TryParse(nca, out tmp))
+              int newcaid;
+              if (int.TryParse(nca, out newcaid))
               {
                 int cnt;
                 if (int.TryParse(nqu, out cnt))
@@ -865,7 +865,7 @@ namespace Jallanix.Shared.Ws
                   grp.LocQuan = Db.Db.GroupRecalcLocal(ts.ID, grp.ID);
                   // The server may return a different herd id, so CaID is replaced along with the
                   // count.
-                  grp.CaID = tmp;
+                  grp.CaID = newcaid;
                   Db.Db.GroupUpdate(grp, true);
                 }
               }
@@ -911,15 +911,15 @@ namespace Jallanix.Shared.Ws
                 Db.Db.AddWarnMes(ts.UserID, 2, "ca:" + lifenr);
               }
 
-              int tmp;
-              if (int.TryParse(group_id, out tmp))
+              int newcaid;
+              if (int.TryParse(group_id, out newcaid))
               {
                 int cnt;
                 if (int.TryParse(qua, out cnt))
                 {
                   grp.CaQuan = cnt;
                   grp.LocQuan = Db.Db.GroupRecalcLocal(ts.ID, grp.ID);
-                  grp.CaID = tmp;
+                  grp.CaID = newcaid;
                   grp.Name = group_name;
                   Db.Db.GroupUpdate(grp, true);
                 }
@@ -948,19 +948,19 @@ namespace Jallanix.Shared.Ws
           {
             DbUser usr = Db.Db.UserGet(ts.UserID);
 
-            string ignr = "";
-            string ncat = "";
-            string arid = "";
-            string gnam = "";
             string errmes = "";
+            string ncat = "";
+            string cagroupnumber = "";
+            string cacurramount = "";
+            string envdserial = "";
             if (usr != null)
             {
               DbTrans trn = Db.Db.Sync2Trans(ts);
 
               PAREIS jallanix = new PAREIS();
               int ca_id = 0;
-              int ca_transid;
-              int grp_id;
+              int ca_grpnr;
+              int ca_quan;
 
               switch (trn.SubCommand)
               {
@@ -987,11 +987,11 @@ namespace Jallanix.Shared.Ws
                         "",
                         DateTime.Now,
                         false,
-                        out ignr,
+                        out errmes,
                         out ncat,
-                        out arid,
-                        out gnam,
-                        out errmes);
+                        out cagroupnumber,
+                        out cacurramount,
+                        out envdserial);
                     break;
 
                 case 1:
@@ -1018,11 +1018,11 @@ namespace Jallanix.Shared.Ws
                       trn.Sexe,
                       trn.BirthDate,
                       false,
-                      out ignr,
+                      out errmes,
                       out ncat,
-                      out arid,
-                      out gnam,
-                      out errmes);
+                      out cagroupnumber,
+                      out cacurramount,
+                      out envdserial);
                   break;
 
                 case 100:
@@ -1049,25 +1049,25 @@ namespace Jallanix.Shared.Ws
                     "",
                     DateTime.Now,
                     true, // delete only
-                    out ignr,
+                    out errmes,
                     out ncat,
-                    out arid,
-                    out gnam,
-                    out errmes);
+                    out cagroupnumber,
+                    out cacurramount,
+                    out envdserial);
                   break;
 
               }
 
-              ca_transid = 0;
-              grp_id = 0;
-              // Local ids are written only when the server code is "0" and both the transport id
-              // and the group id parse as positive numbers.
+              ca_grpnr = 0;
+              ca_quan = 0;
+              // Local ids are written only when the server code is "0" and both the group number
+              // and the head count parse as positive numbers.
               if (result == "0")
               {
                 int.TryParse(ncat, out ca_id);
-                if (int.TryParse(arid, out ca_transid) &&
-                    int.TryParse(gnam, out grp_id) &&
-                    ca_transid > 0 && grp_id > 0)
+                if (int.TryParse(cagroupnumber, out ca_grpnr) &&
+                    int.TryParse(cacurramount, out ca_quan) &&
+                    ca_grpnr > 0 && ca_quan > 0)
                 {
                   // The delete-only call (100) creates no local group but still records the ids on
                   // the session.
@@ -1075,18 +1075,18 @@ namespace Jallanix.Shared.Ws
                   {
                     Db.Db.GroupUpdAdd(trn.Destubn,
                       string.IsNullOrWhiteSpace(trn.GrpName) ? "Purchase: " + ncat : trn.GrpName, usr.ID, usr.Userca,
-                      ca_transid, grp_id, trn.Anitype);
+                      ca_grpnr, ca_quan, trn.Anitype);
                   }
-                  Db.Db.SessionSetCaIdGrpId(trn.TrnGuid, ca_id, ca_transid, grp_id, trn.ID);
+                  Db.Db.SessionSetCaIdGrpId(trn.TrnGuid, ca_id, ca_grpnr, ca_quan, trn.ID);
                   if (trn.SubCommand == 0)
                   {
-                    Db.Db.TransUpdateCA(trn.ID, ca_transid, ca_id, errmes);
+                    Db.Db.TransUpdateCA(trn.ID, ca_grpnr, ca_id, envdserial);
                   }
                 }
               }
-              else if (!string.IsNullOrWhiteSpace(ignr))
+              else if (!string.IsNullOrWhiteSpace(errmes))
               {
-                Db.Db.AddWarnMes(ts.UserID, 2, ignr);
+                Db.Db.AddWarnMes(ts.UserID, 2, errmes);
               }
             }
           }
@@ -1125,7 +1125,7 @@ namespace Jallanix.Shared.Ws
                 bijlagen[0].data = BitmapHelpers.Img2Base64(trn.Pathimage);
               }
 
-              string linrn, arid, nca, nref, errmes;
+              string linrn, arid, nca, nref, envdserial;
 
               if (jallanix.app_vervoer(
                   Gd.Gd.appversion,
@@ -1158,7 +1158,7 @@ namespace Jallanix.Shared.Ws
                   out arid,
                   out nca,
                   out nref,
-                  out errmes) != "0")
+                  out envdserial) != "0")
               {
                 Db.Db.AddWarnMes(ts.UserID, 2, "ca:" + linrn);
                 return true;
@@ -1169,7 +1169,7 @@ namespace Jallanix.Shared.Ws
               // comes back.
               if (int.TryParse(arid, out ca_id) && ca_id > 0)
               {
-                Db.Db.TransUpdateCA(trn.ID, grp != null ? grp.CaID : 0, ca_id, errmes);
+                Db.Db.TransUpdateCA(trn.ID, grp != null ? grp.CaID : 0, ca_id, envdserial);
                 if (trn.GrpId != 0)
                   Db.Db.GroupDelete(trn.GrpId);
               }
