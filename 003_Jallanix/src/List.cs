@@ -34,7 +34,7 @@ namespace Jallanix
 
 		public override DbAddress this[int position] => _adritems[position];
 
-		public DbAddress GetUser(int pos)
+		public DbAddress GetAddress(int pos)
 		{
 			return _adritems[pos];
 		}

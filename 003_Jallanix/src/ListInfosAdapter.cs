@@ -10,7 +10,7 @@ namespace Jallanix
     /// Affichage de la liste des infos
     public class ListInfosAdapter : BaseAdapter<DbInfos> 
     {
-        private List<DbInfos>					_trnitems;   
+        private List<DbInfos>					_infoitems;   
         private Context							_context;    
             
 #region PUBLIC METHOD
@@ -18,12 +18,12 @@ namespace Jallanix
         public ListInfosAdapter (Context context, List<DbInfos> items)
         {
             _context = context;
-            _trnitems = items;
+            _infoitems = items;
         }
 
         public override int Count
         {
-            get { return _trnitems.Count ;}
+            get { return _infoitems.Count ;}
         }
 
         public override long GetItemId (int position)
@@ -33,12 +33,12 @@ namespace Jallanix
 
         public override DbInfos this[int position]    
         {
-			get { return _trnitems[position]; }
+			get { return _infoitems[position]; }
         }        
 
-        public DbInfos GetUser(int pos)    
+        public DbInfos GetInfo(int pos)    
         {
-			return _trnitems[pos]; 
+			return _infoitems[pos]; 
         }        
         
         public override View GetView (int position, View convertView, ViewGroup parent)
@@ -49,9 +49,9 @@ namespace Jallanix
 				view = LayoutInflater.From (_context).Inflate (Resource.Layout.infos_item, null, false);
 
 			TextView tv	= view.FindViewById<TextView>(Android.Resource.Id.Text1) ;
-			tv.Text	= _trnitems[position].When.ToString() + "-" + _trnitems[position].Loc.ToString() + "-" +_trnitems[position].Message ;
+			tv.Text	= _infoitems[position].When.ToString() + "-" + _infoitems[position].Loc.ToString() + "-" +_infoitems[position].Message ;
 
-			if (_trnitems[position].Status == 1)
+			if (_infoitems[position].Status == 1)
     			view.FindViewById<ImageView>(Android.Resource.Id.Icon).SetImageResource(Resource.Drawable.greencircle);
 			else
     			view.FindViewById<ImageView>(Android.Resource.Id.Icon).SetImageResource(Resource.Drawable.redcircle);

@@ -27,7 +27,7 @@ namespace Jallanix
 
 		public override DbTrans this[int position] => _trnitems[position];
 
-		public DbTrans GetUser(int pos)
+		public DbTrans GetTrans(int pos)
 		{
 			return _trnitems[pos];
 		}
@@ -40,10 +40,10 @@ namespace Jallanix
 			try
 			{
 				// Transtype 1 looks up the address name by sender, any other type by destination.
-				var var = _trnitems[position].Transtype == 1
+				var otherubn = _trnitems[position].Transtype == 1
 					? _trnitems[position].Fromubn
 					: _trnitems[position].Destubn;
-				var adrname = Db.GetCurAddressByUbn(var)?.Name;
+				var adrname = Db.GetCurAddressByUbn(otherubn)?.Name;
 				view.FindViewById<TextView>(Android.Resource.Id.Text1).Text = $"{_trnitems[position].Fromubn} =>{_trnitems[position].Destubn}\n{adrname}";
 				// Uses the alternate format only for users with Iso3 "au"; the null check on
 				// Gd.curuser leaves the normal format when none is set.

@@ -335,9 +335,9 @@ namespace Jallanix
         /// The fragmentContainer argument is not used; every fragment goes into contentframe. The
         /// tag passed here is what ShowFragment compares against, for example "Groups".
         /// </summary>
-        private void TransAddHide(Android.Support.V4.App.FragmentTransaction trans, int fragmentContainer, SupFrag supfrag, string txt)
+        private void TransAddHide(Android.Support.V4.App.FragmentTransaction trans, int fragmentContainer, SupFrag supfrag, string tag)
         {
-            trans.Add(Resource.Id.contentframe, supfrag, txt);
+            trans.Add(Resource.Id.contentframe, supfrag, tag);
             trans.Hide(supfrag);
         }
 

@@ -130,11 +130,11 @@ namespace Jallanix
                     // Group mode sends the group's CaID as the animal field and counts LocQuan +
                     // CaQuan animals; if the selected group is not found the alias text and a
                     // count of 1 remain.
-                    var a = Shared.Gd.Gd.curgrp.Find(i => i.ID == (_spgrp.SelectedItem?.GetHashCode() ?? 0));
-                    if (a != null)
+                    var grp = Shared.Gd.Gd.curgrp.Find(i => i.ID == (_spgrp.SelectedItem?.GetHashCode() ?? 0));
+                    if (grp != null)
                     {
-                        aant = a.LocQuan + a.CaQuan;
-                        rfid = a.CaID.ToString();
+                        aant = grp.LocQuan + grp.CaQuan;
+                        rfid = grp.CaID.ToString();
                     }
                 }
                 Db.ToSyncAdd(Shared.Gd.Gd.CurUserID, 31, 0, (int)_mode, med1, med2, med3, 0, 0, 0, 0, 0, 0, Shared.Gd.Gd.curuser.Defubn,
@@ -204,8 +204,8 @@ namespace Jallanix
             // unknown medicine.
             if (med != 0)
             {
-                var zog = med;
-                var medicine = Shared.Gd.Gd.curmedicines.Find(i => i.ID == zog);
+                var medid = med;
+                var medicine = Shared.Gd.Gd.curmedicines.Find(i => i.ID == medid);
                 if (medicine != null)
                 {
                     med = medicine.CaID;
@@ -276,8 +276,8 @@ namespace Jallanix
                 }
             // Rows 2 and 3 appear only once the row above has a medicine and a positive dose; row
             // 3 also needs row 2 visible. GetMedMm ignores hidden rows.
-            _rwMed2.Visibility = (med1 > 0 && decimal.TryParse(_edmed1.Text, out var m34) && m34 > 0) ? ViewStates.Visible : ViewStates.Gone;
-            _rwMed3.Visibility = (med2 > 0 && decimal.TryParse(_edmed2.Text, out var m3rd) && m3rd > 0 && _rwMed2.Visibility == ViewStates.Visible) ? ViewStates.Visible : ViewStates.Gone;
+            _rwMed2.Visibility = (med1 > 0 && decimal.TryParse(_edmed1.Text, out var dose1) && dose1 > 0) ? ViewStates.Visible : ViewStates.Gone;
+            _rwMed3.Visibility = (med2 > 0 && decimal.TryParse(_edmed2.Text, out var dose2) && dose2 > 0 && _rwMed2.Visibility == ViewStates.Visible) ? ViewStates.Visible : ViewStates.Gone;
         }
         public override void OnDestroy()
         {

@@ -86,7 +86,7 @@ namespace Jallanix
                 // Record type 21 marks a death entry. ReNumber sends 22 through the same
                 // Db.ToSyncAdd call.
                 int typ = 21;
-                int renum = 0;
+                int status = 0;
                 int mortality = 0;
                 int weaned = 0;
                 // The spinner item's hash code is the cause's local ID; the service's own id
@@ -119,7 +119,7 @@ namespace Jallanix
 
                 // The parameters are positional, so the order must match Db.ToSyncAdd exactly.
                 // Here the death date goes in the slot that ReNumber fills with its re-tag date.
-                Db.ToSyncAdd(user, typ, renum, mortality, weaned, mortalitycause, devenir, nresult,
+                Db.ToSyncAdd(user, typ, status, mortality, weaned, mortalitycause, devenir, nresult,
             m1, w1, m2, w2, type, d1, d2, ubn, age, ver, datemort, daternum, datesevr, dated1, dated2, poids, tour, long1, long2, imc);
                 // Listeners are notified after the row is queued, so they see the entry already
                 // stored.

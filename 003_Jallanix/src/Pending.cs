@@ -116,7 +116,7 @@ namespace Jallanix
 		}
 
 		public override DbTosync this[int position] => Gd.curpend[position];
-		public DbTosync GetUser(int pos)
+		public DbTosync GetTosync(int pos)
 		{
 			return Gd.curpend[pos];
 		}

@@ -80,9 +80,9 @@ namespace Jallanix
                 int user = Gd.CurUserID;
                 // Record type 22 marks a re-tag entry.
                 int typ = 22;
-                int renum = 0;
-                // The mortality slot is set to 1 only when the animal has no old tag.
-                int mortality = _mode == EnIputMode.NoRfid ? 1 : 0;
+                int status = 0;
+                // The primary flag is set to 1 only when the animal has no old tag.
+                int isprimary = _mode == EnIputMode.NoRfid ? 1 : 0;
                 int weaned = 0;
                 int mortalitycause = 0;
                 int devenir = 0;
@@ -112,7 +112,7 @@ namespace Jallanix
                 decimal imc = 0;
 
                 // The values picked in the race and sex spinners are not part of this call.
-                Db.ToSyncAdd(user, typ, renum, mortality, weaned, mortalitycause, devenir, nresult,
+                Db.ToSyncAdd(user, typ, status, isprimary, weaned, mortalitycause, devenir, nresult,
             m1, w1, m2, w2, type, d1, d2, ubn, age, ver, daternum, datemort, datesevr, dated1, dated2, poids, tour, long1, long2, imc);
                 ReNumberAdded?.Invoke(this);
             };

@@ -420,7 +420,7 @@ namespace Jallanix
             }
             // SpinnerItem.GetHashCode returns the item's ID, so the selected IDs are passed here,
             // not real hashes.
-            var _trn = Db.TransBuyAdd(Gd.CurUserID,
+            var trn = Db.TransBuyAdd(Gd.CurUserID,
                                         Gd.curuser.Defubn,
                                         _tvAddrFrom.Text,
                                         _datetrans,
@@ -448,7 +448,7 @@ namespace Jallanix
             }
 
             // Every record is queued for syncing, whatever the mode.
-            Db.ToSyncAdd(Db.Trans2Sync(_trn, 12));
+            Db.ToSyncAdd(Db.Trans2Sync(trn, 12));
             // Clearing the field also disables the add button until the next full 15-character
             // code.
             _edIdCode.Text = "";

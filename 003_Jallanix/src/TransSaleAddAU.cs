@@ -513,11 +513,11 @@ namespace Jallanix
         /// </summary>
         public void EnableAddBut(Object sender, EventArgs e)
         {
-            int val1;
-            int val2;
+            int count;
+            int duration;
             _btTrnAdd.Enabled = _tvDest.Text.Length > 0 && _edAantal.Text.Length > 0 && 
-                int.TryParse(_edAantal.Text, out val1) && (val1 > 0) && _cbVki.Checked && 
-                int.TryParse(_edDuration.Text, out val2) &&
+                int.TryParse(_edAantal.Text, out count) && (count > 0) && _cbVki.Checked && 
+                int.TryParse(_edDuration.Text, out duration) &&
                 (!(_cbDeclare.Checked) || _tvTrnTranspcode.Text.Length > 0);
 		}
 

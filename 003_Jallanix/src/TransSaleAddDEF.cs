@@ -80,8 +80,8 @@ namespace Jallanix
       _btDate.Click += (object sender, EventArgs args) =>
       {
         Divers.HideKeyboard(_view, _view.Context);
-        DatePickerDialogFragment date = new DatePickerDialogFragment(Activity, DateTime.Now, this);
-        date.Show(FragmentManager, null);
+        DatePickerDialogFragment datepickerdialog = new DatePickerDialogFragment(Activity, DateTime.Now, this);
+        datepickerdialog.Show(FragmentManager, null);
       };
 
       _edDuration.TextChanged += EnableAddBut;

@@ -83,10 +83,10 @@ namespace Jallanix
     /// Stores the URL and shows the button only when the URL is not null or empty; Invisible keeps
     /// the layout space, unlike Gone.
     /// </summary>
-    private void SetButtonUrl(int id, out string g, string n)
+    private void SetButtonUrl(int id, out string field, string url)
     {
-      g = n;
-      _view.FindViewById<Button>(id).Visibility = string.IsNullOrEmpty(g) ? ViewStates.Invisible : ViewStates.Visible;
+      field = url;
+      _view.FindViewById<Button>(id).Visibility = string.IsNullOrEmpty(field) ? ViewStates.Invisible : ViewStates.Visible;
     }
 
     //Called when this fragment is no longer visible

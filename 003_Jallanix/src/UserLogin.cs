@@ -52,12 +52,12 @@ namespace Jallanix
 			_cbRmb			= FindViewById<CheckBox>(Resource.Id.cbRmb);
 			_btLogin		= FindViewById <Button>(Resource.Id.btLogin);
 			_btLogin.Click	+= BtLogin_Click;
-			_edPwd.TextChanged	+= EdUsr_TextChanged ;
+			_edPwd.TextChanged	+= EdPwd_TextChanged ;
 
 			_tvUsr.Text		= Gd.curuser.Firstname + " " + Gd.curuser.Lastname ;
 		}
 
-		void EdUsr_TextChanged (object sender, TextChangedEventArgs e)
+		void EdPwd_TextChanged (object sender, TextChangedEventArgs e)
 		{
 			_btLogin.Enabled = _edPwd.Text != null &&  _edPwd.Text.Length > 0 ;
 			_tvErr.Text = "" ;
