@@ -109,7 +109,7 @@ namespace Jallanix
 			// Newborns are packed one per string field in insertion order; unused slots are empty
 			// strings.
 			Db.ToSyncAdd (new DbTosync { 
-				Command = 51, 
+				Command = Cts.BIRTH_ADD, 
 				UserID = Gd.CurUserID, 
 				Ivar1 = Gd.curuser.DefanitypeID,
 				Ivar2 = nrOoi,

@@ -137,7 +137,7 @@ namespace Jallanix
                         rfid = grp.CaID.ToString();
                     }
                 }
-                Db.ToSyncAdd(Shared.Gd.Gd.CurUserID, 31, 0, (int)_mode, med1, med2, med3, 0, 0, 0, 0, 0, 0, Shared.Gd.Gd.curuser.Defubn,
+                Db.ToSyncAdd(Shared.Gd.Gd.CurUserID, Shared.Gd.Cts.MEDICINE_ADD, 0, (int)_mode, med1, med2, med3, 0, 0, 0, 0, 0, 0, Shared.Gd.Gd.curuser.Defubn,
                     rfid, "", "", "", _datemedicine, null, null, null, null, 0, mm1, mm2, mm3, 0);
 
                 // Medicine 3 and 2 are added before medicine 1 so that medicine 1 ends up in the

@@ -85,7 +85,7 @@ namespace Jallanix
                 int user = Gd.CurUserID;
                 // Record type 21 marks a death entry. ReNumber sends 22 through the same
                 // Db.ToSyncAdd call.
-                int typ = 21;
+                int typ = Cts.OTHER_MORTALITY;
                 int status = 0;
                 int mortality = 0;
                 int weaned = 0;

@@ -79,7 +79,7 @@ namespace Jallanix
             {
                 int user = Gd.CurUserID;
                 // Record type 22 marks a re-tag entry.
-                int typ = 22;
+                int typ = Cts.OTHER_RENUMBER;
                 int status = 0;
                 // The primary flag is set to 1 only when the animal has no old tag.
                 int isprimary = _mode == EnIputMode.NoRfid ? 1 : 0;

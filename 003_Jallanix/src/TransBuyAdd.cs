@@ -448,7 +448,7 @@ namespace Jallanix
             }
 
             // Every record is queued for syncing, whatever the mode.
-            Db.ToSyncAdd(Db.Trans2Sync(trn, 12));
+            Db.ToSyncAdd(Db.Trans2Sync(trn, Cts.TRANSBUY_ADD));
             // Clearing the field also disables the add button until the next full 15-character
             // code.
             _edIdCode.Text = "";

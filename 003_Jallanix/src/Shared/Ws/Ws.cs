@@ -278,9 +278,9 @@ namespace Jallanix.Shared.Ws
                 _lstdtaddr = DateTime.Now;
                 // Skips queueing when a command 100 entry for this account already exists, so
                 // repeated checks do not stack duplicates.
-                if (Db.Db.ToSyncGetComS1(100, Gd.Gd.curuser.Accountname) == null)
+                if (Db.Db.ToSyncGetComS1(Cts.SYNC_ADRESSBOOK, Gd.Gd.curuser.Accountname) == null)
                 {
-                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, 100, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
+                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, Cts.SYNC_ADRESSBOOK, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
                         Gd.Gd.curuser.Accountname, "", "", "", "", null, null, null, null, null, 0m, 0m, 0m, 0m, 0m);
                 }
                 return 1;
@@ -300,9 +300,9 @@ namespace Jallanix.Shared.Ws
                 _lstdtgrp = DateTime.Now;
                 // Unlike the other lists, groups are keyed and queued by user name rather than
                 // account name; the timer still tracks the account name.
-                if (Db.Db.ToSyncGetComS1(101, Gd.Gd.curuser.User) == null)
+                if (Db.Db.ToSyncGetComS1(Cts.SYNC_GROUPS, Gd.Gd.curuser.User) == null)
                 {
-                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, 101, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
+                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, Cts.SYNC_GROUPS, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
                         Gd.Gd.curuser.User, "", "", "", "", null, null, null, null, null, 0m, 0m, 0m, 0m, 0m);
                 }
                 return 2;
@@ -320,9 +320,9 @@ namespace Jallanix.Shared.Ws
             {
                 _lsttxrace = Gd.Gd.curuser.Accountname;
                 _lstdtrace = DateTime.Now;
-                if (Db.Db.ToSyncGetComS1(102, Gd.Gd.curuser.Accountname) == null)
+                if (Db.Db.ToSyncGetComS1(Cts.SYNC_RACES, Gd.Gd.curuser.Accountname) == null)
                 {
-                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, 102, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
+                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, Cts.SYNC_RACES, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
                         Gd.Gd.curuser.Accountname, "", "", "", "", null, null, null, null, null, 0m, 0m, 0m, 0m, 0m);
                 }
                 return 4;
@@ -340,9 +340,9 @@ namespace Jallanix.Shared.Ws
             {
                 _lsttxmorta = Gd.Gd.curuser.Accountname;
                 _lstdtmorta = DateTime.Now;
-                if (Db.Db.ToSyncGetComS1(105, Gd.Gd.curuser.Accountname) == null)
+                if (Db.Db.ToSyncGetComS1(Cts.SYNC_MORTAB, Gd.Gd.curuser.Accountname) == null)
                 {
-                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, 105, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
+                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, Cts.SYNC_MORTAB, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
                         Gd.Gd.curuser.Accountname, "", "", "", "", null, null, null, null, null, 0m, 0m, 0m, 0m, 0m);
                 }
                 return 32;
@@ -360,9 +360,9 @@ namespace Jallanix.Shared.Ws
             {
                 _lsttxmedi = Gd.Gd.curuser.Accountname;
                 _lstdtmedi = DateTime.Now;
-                if (Db.Db.ToSyncGetComS1(106, Gd.Gd.curuser.Accountname) == null)
+                if (Db.Db.ToSyncGetComS1(Cts.SYNC_MEDICINE, Gd.Gd.curuser.Accountname) == null)
                 {
-                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, 106, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
+                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, Cts.SYNC_MEDICINE, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
                         Gd.Gd.curuser.Accountname, "", "", "", "", null, null, null, null, null, 0m, 0m, 0m, 0m, 0m);
                 }
                 return 64;
@@ -407,9 +407,9 @@ namespace Jallanix.Shared.Ws
                 _lstdttrsl = DateTime.Now;
                 // Sale and buy entries are de-duplicated on account plus default UBN, so each UBN
                 // can have its own pending entry.
-                if (Db.Db.ToSyncGetComS2(103, Gd.Gd.curuser.Accountname, Gd.Gd.curuser.Defubn) == null)
+                if (Db.Db.ToSyncGetComS2(Cts.SYNC_TRNSALE, Gd.Gd.curuser.Accountname, Gd.Gd.curuser.Defubn) == null)
                 {
-                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, 103, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
+                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, Cts.SYNC_TRNSALE, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
                         Gd.Gd.curuser.Accountname, Gd.Gd.curuser.Defubn, "", "", "", null, null, null, null, null,
                         0m, 0m, 0m, 0m, 0m);
                 }
@@ -435,9 +435,9 @@ namespace Jallanix.Shared.Ws
                 _lsttxtrby = Gd.Gd.curuser.Accountname;
                 _lsttxtbyu = Gd.Gd.curuser.Defubn;
                 _lstdttrby = DateTime.Now;
-                if (Db.Db.ToSyncGetComS2(104, Gd.Gd.curuser.Accountname, Gd.Gd.curuser.Defubn) == null)
+                if (Db.Db.ToSyncGetComS2(Cts.SYNC_TRNBUY, Gd.Gd.curuser.Accountname, Gd.Gd.curuser.Defubn) == null)
                 {
-                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, 104, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
+                    Db.Db.ToSyncAdd(Gd.Gd.CurUserID, Cts.SYNC_TRNBUY, 0, 0, Gd.Gd.curuser.Userca, 0, 0, 0, 0, 0, 0, 0, 0,
                         Gd.Gd.curuser.Accountname, Gd.Gd.curuser.Defubn, "", "", "", null, null, null, null, null,
                         0m, 0m, 0m, 0m, 0m);
                 }
@@ -486,55 +486,55 @@ namespace Jallanix.Shared.Ws
               switch (tod.Command)
                 {
                     //Animals
-                    case 1:
+                    case Cts.ANIM_ADD_NUMBER:
                         res = DierenNaarKudde(tod);
                         break;
-                    case 2:
-                    case 3:
+                    case Cts.ANIM_ADD_IDCODE:
+                    case Cts.ANIM_ADD_WNUM:
                         res = DierNaarKudde(tod);
                         break;
-                    case 11:
+                    case Cts.TRANSSALE_ADD:
                         res = AfvoerDieren(tod);
                         break;
-                    case 12:
+                    case Cts.TRANSBUY_ADD:
                         res = AanvoerDieren(tod);
                         break;
                     //Mobile
-                    case 21:
+                    case Cts.OTHER_MORTALITY:
                         res = Sterfte(tod);
                         break;
-                    case 22:
+                    case Cts.OTHER_RENUMBER:
                         res = OmNummer(tod);
                         break;
-                    case 51:
+                    case Cts.BIRTH_ADD:
                         res = Geboorte(tod);
                         break;
-                    case 31:
+                    case Cts.MEDICINE_ADD:
                         res = Medicatie(tod);
                         break;
                     //interaction backoffice
-                    case 100:
+                    case Cts.SYNC_ADRESSBOOK:
                         res = SyncAddressBook(tod);
                         break;
-                    case 101:
+                    case Cts.SYNC_GROUPS:
                         res = SyncGroups(tod);
                         break;
-                    case 102:
+                    case Cts.SYNC_RACES:
                         res = SyncRaces(tod);
                         break;
-                    case 104:
+                    case Cts.SYNC_TRNBUY:
                         res = SyncTran(tod, 1);
                         break;
-                    case 103:
+                    case Cts.SYNC_TRNSALE:
                         res = SyncTran(tod, 0);
                         break;
-                    case 105:
+                    case Cts.SYNC_MORTAB:
                         res = SyncMortaCause(tod);
                         break;
-                    case 106:
+                    case Cts.SYNC_MEDICINE:
                         res = SyncMedicines(tod);
                         break;
-                    case 107:
+                    case Cts.SYNC_SORTFILE:
                         res = SyncSortfiles(tod);
                         break;
                     default:
