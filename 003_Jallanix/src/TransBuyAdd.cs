@@ -176,7 +176,7 @@ namespace Jallanix
             int ca;
             Db.SessionGetCaIdGrpId(_guid, out ca, out thisgrp);
             Db.TransBuyFinalyze(Gd.CurUserID, _guid, ca, thisgrp, _tvPicNumber.Text);
-            Db.SessionDelete(Gd.CurUserID, 1);
+            Db.SessionDelete(Gd.CurUserID, Db.SESSION_AANVOER);
             TransAdded?.Invoke(this, _from);
         }
 
@@ -298,7 +298,7 @@ namespace Jallanix
         public void Init(SupFrag from)
         {
             _from = from;
-            SetSession(Db.SessionGet(Gd.CurUserID, 1));
+            SetSession(Db.SessionGet(Gd.CurUserID, Db.SESSION_AANVOER));
             _tvActiveSpecie.Text = Db.AnimalSpecie.GetItemTekst(_defanitype);
             _edIdCode.Text = _edAantal.Text = "";
             List<SpinnerItem> li = Db.AnimalType.Get(_defanitype, true);
@@ -401,7 +401,7 @@ namespace Jallanix
                     {
                         SessionGuid = _guid,
                         UserId = Gd.CurUserID,
-                        Command = 1,
+                        Command = Db.SESSION_AANVOER,
                         SubCommand = (int)_mode,
                         UbnFrom = _tvAddrFrom.Text,
                         Ubn = _tvPicNumber.Text,
@@ -465,15 +465,15 @@ namespace Jallanix
                 _guid = ses.SessionGuid;
                 switch (ses.SubCommand)
                 {
-                    case 0:
+                    case (int)EnIputMode.Aantal:
                         Btinptype_Click(_btaantal, null);
                         _btidcode.Visibility = _bttemp.Visibility = ViewStates.Gone;
                         break;
-                    case 1:
+                    case (int)EnIputMode.IDcode:
                         Btinptype_Click(_btidcode, null);
                         _btaantal.Visibility = _bttemp.Visibility = ViewStates.Gone;
                         break;
-                    case 2:
+                    case (int)EnIputMode.Temp:
                         Btinptype_Click(_bttemp, null);
                         _btaantal.Visibility = _btidcode.Visibility = ViewStates.Gone;
                         break;
