@@ -39,8 +39,8 @@ namespace Jallanix
 				view = LayoutInflater.From(_context).Inflate(Android.Resource.Layout.SimpleListItem2, null);
 			try
 			{
-				// Transtype 1 looks up the address name by sender, any other type by destination.
-				var otherubn = _trnitems[position].Transtype == 1
+				// A purchase looks up the address name by sender, any other type by destination.
+				var otherubn = _trnitems[position].Transtype == (int)TransInfo.TransType.Purch
 					? _trnitems[position].Fromubn
 					: _trnitems[position].Destubn;
 				var adrname = Db.GetCurAddressByUbn(otherubn)?.Name;

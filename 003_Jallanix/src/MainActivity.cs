@@ -581,15 +581,14 @@ namespace Jallanix
         {
             RunOnUiThread(() =>
             {
-                // Transtype 0 is a sale and 1 is a purchase. Both lists are ordered newest first
-                // by Transdate, and any other type is ignored.
+                // Both lists are ordered newest first by Transdate, and any other type is ignored.
                 switch (who.Transtype)
                 {
-                    case 0:
+                    case (int)TransInfo.TransType.Sale:
                         Gd.curtrnsale.Sort((x, y) => y.Transdate.CompareTo(x.Transdate));
                         ((TransSale)_transsale).RefreshAdapter();
                         break;
-                    case 1:
+                    case (int)TransInfo.TransType.Purch:
                         Gd.curtrnbuy.Sort((x, y) => y.Transdate.CompareTo(x.Transdate));
                         ((TransBuy)_transbuy).RefreshAdapter();
                         break;

@@ -948,7 +948,7 @@ namespace Jallanix.Shared.Db
 
 			if (ts.UserID == Gd.Gd.CurUserID)
 			{
-				if (ts.Transtype == 0)
+				if (ts.Transtype == (int)TransInfo.TransType.Sale)
 					Gd.Gd.curtrnsale.Insert(0, ts);
 				else
 					Gd.Gd.curtrnbuy.Insert(0, ts);
@@ -997,7 +997,7 @@ namespace Jallanix.Shared.Db
 				Anitype = anitype,
 				Anisubtype = subtype,
 				Race = race,
-				Transtype = 1,
+				Transtype = (int)TransInfo.TransType.Purch,
 				Vkicert = vkicert,
 				Transduration = TransDuration,
 				Transnumber = Transporter,
@@ -1041,7 +1041,7 @@ namespace Jallanix.Shared.Db
 				Remark04 = vkiopm2,
 				Remark03 = vkiopm1,
 				Transdate = dt,
-				Transtype = 0,
+				Transtype = (int)TransInfo.TransType.Sale,
 				Pathimage = image,
 				Vkicert = vkicert,
 				IsDeclare = isdeclare,
@@ -1152,7 +1152,7 @@ namespace Jallanix.Shared.Db
 
 			if (ts.UserID == Gd.Gd.CurUserID)
 			{
-				if (ts.Transtype == 0)
+				if (ts.Transtype == (int)TransInfo.TransType.Sale)
 				{
 					var l = Gd.Gd.curtrnsale.LastOrDefault(i => i.ID == ts.ID);
 					if (l != null)
@@ -1182,7 +1182,7 @@ namespace Jallanix.Shared.Db
 			if (ts.UserID == Gd.Gd.CurUserID)
 			{
 				DbTrans curtra = null;
-				if (ts.Transtype == 0)
+				if (ts.Transtype == (int)TransInfo.TransType.Sale)
 					curtra = Gd.Gd.curtrnsale.LastOrDefault(i => i.ID == ts.ID);
 				else
 					curtra = Gd.Gd.curtrnbuy.LastOrDefault(i => i.ID == ts.ID);

@@ -523,10 +523,10 @@ namespace Jallanix.Shared.Ws
                         res = SyncRaces(tod);
                         break;
                     case Cts.SYNC_TRNBUY:
-                        res = SyncTran(tod, 1);
+                        res = SyncTran(tod, (int)TransInfo.TransType.Purch);
                         break;
                     case Cts.SYNC_TRNSALE:
-                        res = SyncTran(tod, 0);
+                        res = SyncTran(tod, (int)TransInfo.TransType.Sale);
                         break;
                     case Cts.SYNC_MORTAB:
                         res = SyncMortaCause(tod);
