@@ -12,6 +12,7 @@ using Android.App;
 using Android.Provider;
 using Jallanix.Shared.Gd;
 using Jallanix.Shared.Db;
+using Jallanix.Shared.Communication;
 using Jallanix.Readers;
 
 namespace Jallanix
@@ -228,8 +229,8 @@ namespace Jallanix
 			// characters.
 			_btooi.Enabled = _btram.Enabled = _edIdcode.Text.Length == 15;
 			// The breed check applies to every count; confirm needs at least one newborn and, for
-			// animal type 1, a selected breed.
-			_btConfirm.Enabled = (nrOoi > 0 || nrRam > 0 || nrDood > 0) && (Gd.curuser.DefanitypeID != 1 || _spinrace.SelectedItem.GetHashCode() > 0);
+			// cattle, a selected breed.
+			_btConfirm.Enabled = (nrOoi > 0 || nrRam > 0 || nrDood > 0) && (Gd.curuser.DefanitypeID != (int)MVendor.AnimalSpecie.Cattle || _spinrace.SelectedItem.GetHashCode() > 0);
 		}
 
 

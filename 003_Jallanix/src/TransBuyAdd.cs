@@ -10,6 +10,7 @@ using Android.Text;
 using Jallanix.Shared;
 using Jallanix.Readers;
 using Jallanix.Shared.Db;
+using Jallanix.Shared.Communication;
 using Jallanix.Shared.Gd;
 using System.ComponentModel;
 
@@ -498,10 +499,10 @@ namespace Jallanix
                 _edGrpName.Text = "";
 
                 _btidcode.Visibility = _bttemp.Visibility = ViewStates.Visible;
-                // Count entry is offered only for AU users with animal type 3, 4 or 5, and NZ
-                // users with type 3, 4 or 1.
-                _btaantal.Visibility = (Gd.CurUserIsAU && (_defanitype == 3 || _defanitype == 4 || _defanitype == 5) ||
-                                        Gd.CurUserIsNZ && (_defanitype == 3 || _defanitype == 4 || _defanitype == 1)) ? ViewStates.Visible : ViewStates.Gone;
+                // Count entry is offered only for AU users with sheep, goats or deer, and NZ users
+                // with sheep, goats or cattle.
+                _btaantal.Visibility = (Gd.CurUserIsAU && (_defanitype == (int)MVendor.AnimalSpecie.Sheep || _defanitype == (int)MVendor.AnimalSpecie.Goat || _defanitype == (int)MVendor.AnimalSpecie.Deer) ||
+                                        Gd.CurUserIsNZ && (_defanitype == (int)MVendor.AnimalSpecie.Sheep || _defanitype == (int)MVendor.AnimalSpecie.Goat || _defanitype == (int)MVendor.AnimalSpecie.Cattle)) ? ViewStates.Visible : ViewStates.Gone;
 
                 _guid = "";
                 _rwConfirm.Visibility = ViewStates.Gone;

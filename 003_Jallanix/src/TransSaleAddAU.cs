@@ -17,6 +17,7 @@ using Android.Widget;
 using Jallanix.Shared;
 using Jallanix.Shared.Gd;
 using Jallanix.Shared.Db;
+using Jallanix.Shared.Communication;
 
 namespace Jallanix
 {
@@ -343,13 +344,12 @@ namespace Jallanix
 				}
 
 				//aanvullende informatie tonen
-				if (_oldspecie == 1 || _oldspecie == 3 || _oldspecie == 4)
+				if (_oldspecie == (int)MVendor.AnimalSpecie.Cattle || _oldspecie == (int)MVendor.AnimalSpecie.Sheep || _oldspecie == (int)MVendor.AnimalSpecie.Goat)
 				{
 					_tbrExOption.Visibility = ViewStates.Visible;
-					// Species 1 shows one label for the extra option; species 3 and 4 show
-					// another.
+					// Cattle show one label for the extra option; sheep and goats show another.
 					_tvAnimExInfo.Text = Resources.GetString(
-						_oldspecie == 1 ? Resource.String.transres_pcert : Resource.String.transres_flmr);
+						_oldspecie == (int)MVendor.AnimalSpecie.Cattle ? Resource.String.transres_pcert : Resource.String.transres_flmr);
 				}
 				else
 					_tbrExOption.Visibility = ViewStates.Gone;

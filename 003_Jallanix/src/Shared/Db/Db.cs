@@ -274,7 +274,7 @@ namespace Jallanix.Shared.Db
 			{
 				Init();
 				if (kind == 0)
-					kind = 1;
+					kind = (int)MVendor.AnimalSpecie.Cattle;
 				if (kind < 1 || kind > 7)
 					return null;
 				if (!dosort)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Jallanix.com.cyvera.jallanix;
 using Jallanix.Shared.Db;
+using Jallanix.Shared.Communication;
 using Jallanix.Shared.Gd;
 using System.Threading.Tasks;
 using Android.Util;
@@ -98,7 +99,7 @@ namespace Jallanix.Shared.Ws
             // Default animal-type string and default type id for every new user, whatever the
             // account returns.
             usr.Anitypes = "  S   ";
-            usr.DefanitypeID = 3;
+            usr.DefanitypeID = (int)MVendor.AnimalSpecie.Sheep;
             usr.Deflanguage = null;
 
             // The user is saved before the UBNs because each DbUbn takes usr.ID as its UserID.
