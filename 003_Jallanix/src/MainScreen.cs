@@ -99,7 +99,7 @@ namespace Jallanix
                     
                     Db.CallGroupFilterChanged(0);
                     
-                    Ws.CheckSyncUbn(90);
+                    Ws.CheckSyncUbn(Cnst.synctimenormal);
                     
                 }
 

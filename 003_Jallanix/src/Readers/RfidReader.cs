@@ -29,9 +29,9 @@ namespace Jallanix.Readers
             if (_SpinnerTypes == null)
             {
                 _SpinnerTypes = new List<SpinnerItem>();
-                _SpinnerTypes.Add(new SpinnerItem(0,"none"));
-                _SpinnerTypes.Add(new SpinnerItem(1, "COne internal"));
-                _SpinnerTypes.Add(new SpinnerItem(2, "Bluetooth SSP"));
+                _SpinnerTypes.Add(new SpinnerItem((int)EnRfidTypes.None, "none"));
+                _SpinnerTypes.Add(new SpinnerItem((int)EnRfidTypes.COneInternal, "COne internal"));
+                _SpinnerTypes.Add(new SpinnerItem((int)EnRfidTypes.Ssp, "Bluetooth SSP"));
             }
 
             return _SpinnerTypes;

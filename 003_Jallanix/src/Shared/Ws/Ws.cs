@@ -965,7 +965,7 @@ namespace Jallanix.Shared.Ws
 
               switch (trn.SubCommand)
               {
-                case 0:
+                case (int)Sync.BuyCaViewSpecialMode.BuyCa_Add:
                     result = jallanix.app_aanvoer(
                         Gd.Gd.appversion,
                         usr.User,
@@ -1026,7 +1026,7 @@ namespace Jallanix.Shared.Ws
                       out envdserial);
                   break;
 
-                case 100:
+                case (int)Sync.BuyCaViewSpecialMode.BuyCa_After:
                   // delete group delegted_to per date
                   result = jallanix.app_aanvoer(
                     Gd.Gd.appversion,
@@ -1072,14 +1072,14 @@ namespace Jallanix.Shared.Ws
                 {
                   // The delete-only call (100) creates no local group but still records the ids on
                   // the session.
-                  if (trn.SubCommand != 100)
+                  if (trn.SubCommand != (int)Sync.BuyCaViewSpecialMode.BuyCa_After)
                   {
                     Db.Db.GroupUpdAdd(trn.Destubn,
                       string.IsNullOrWhiteSpace(trn.GrpName) ? "Purchase: " + ncat : trn.GrpName, usr.ID, usr.Userca,
                       ca_grpnr, ca_quan, trn.Anitype);
                   }
                   Db.Db.SessionSetCaIdGrpId(trn.TrnGuid, ca_id, ca_grpnr, ca_quan, trn.ID);
-                  if (trn.SubCommand == 0)
+                  if (trn.SubCommand == (int)Sync.BuyCaViewSpecialMode.BuyCa_Add)
                   {
                     Db.Db.TransUpdateCA(trn.ID, ca_grpnr, ca_id, envdserial);
                   }
