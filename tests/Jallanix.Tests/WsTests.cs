@@ -98,6 +98,22 @@ namespace Jallanix.Tests
         }
 
         [Fact]
+        public void ARefreshUpdatesKnownRows_KeepingTheirAccountAndThePurchasesHolding()
+        {
+            _f.Server.Data.Elements("sterfteOorzaak").Single(c => A(c, "id") == "17").SetAttributeValue("naam", "Fox");
+            var vaccine = _f.Server.Data.Elements("medicatieType").Single(m => A(m, "id") == "32");
+            vaccine.SetAttributeValue("naam", "Vaccine 5in1");
+            vaccine.SetAttributeValue("wachttijd", "21");
+            foreach (var command in new[] { Cts.SYNC_MORTAB, Cts.SYNC_MEDICINE, Cts.SYNC_TRNBUY, Cts.SYNC_MORTAB })
+                Db.ToSyncAdd(Uid, command, 0, svar1: Acc, svar2: "3ABCD123");
+
+            Assert.Empty(Sync());
+            Assert.Single(Db.MortalityCauseGetAll(Acc), c => c.CaID == 17 && c.Name == "Fox" && c.UserID == Uid);
+            Assert.Single(Db.MedicineGetAll(Acc), m => m.CaID == 32 && m.Name == "Vaccine 5in1" && m.WaitTime == 21 && m.UserID == Uid);
+            Assert.Contains(Db.GetTrans(Uid, 1), t => t.CatransID == 5001 && t.Fromubn == "3WXYZ002" && t.Destubn == "3ABCD123");
+        }
+
+        [Fact]
         public void AnimalsAddedToAGroup_AndAGroupCountChanged()
         {
             var ewes = Group(101);

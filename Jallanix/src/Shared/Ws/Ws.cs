@@ -1584,12 +1584,10 @@ namespace Jallanix.Shared.Ws
                                 if (ldbmortac[i].CaID == icaid)
                                 {
                                     if (ldbmortac[i].Name != o.naam)
-                                        Db.Db.MortalityCauseUpdate(
-                                          new DbMortalityCause()
-                                          {
-                                              ID = ldbmortac[i].ID,
-                                              Name = o.naam
-                                          });
+                                    {
+                                        ldbmortac[i].Name = o.naam;
+                                        Db.Db.MortalityCauseUpdate(ldbmortac[i]);
+                                    }
 
                                     found = i;
                                 }
@@ -1670,13 +1668,11 @@ namespace Jallanix.Shared.Ws
                                 {
                                     if (ldbmedi[i].Name != m.naam ||
                                       ldbmedi[i].WaitTime != wt)
-                                        Db.Db.MedicineUpdate(
-                                          new DbMedicine()
-                                          {
-                                              ID = ldbmedi[i].ID,
-                                              Name = m.naam,
-                                              WaitTime = wt
-                                          });
+                                    {
+                                        ldbmedi[i].Name = m.naam;
+                                        ldbmedi[i].WaitTime = wt;
+                                        Db.Db.MedicineUpdate(ldbmedi[i]);
+                                    }
 
                                     found = i;
                                 }
@@ -1810,7 +1806,8 @@ namespace Jallanix.Shared.Ws
                             ldbtrn[found].CatransID = tid;
                             ldbtrn[found].Transtype = mode;
                             ldbtrn[found].Fromubn = t.ubn_herkomst;
-                            ldbtrn[found].Destubn = t.destination;
+                            if (mode == 0)
+                                ldbtrn[found].Destubn = t.destination;
                             ldbtrn[found].Transdate = t.Date;
                             ldbtrn[found].Quantity = qua;
                             ldbtrn[found].Anitype = soo;
