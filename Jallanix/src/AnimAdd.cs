@@ -159,9 +159,9 @@ namespace Jallanix
 			switch (_mode)
 			{
 				case EnIputMode.IDcode:
-					// Scans that arrive while the activity is detached or the view is hidden are
-					// dropped.
-					if (Activity != null && _view.Visibility == ViewStates.Visible)
+					// Scans that arrive while the activity is detached, the view is hidden or there is
+					// no subscription are dropped.
+					if (Activity != null && _view.Visibility == ViewStates.Visible && Gd.Abbo > 0)
 					{
 						Activity.RunOnUiThread(() =>
 						{

@@ -276,8 +276,8 @@ namespace Jallanix
                 }
             // Rows 2 and 3 appear only once the row above has a medicine and a positive dose; row
             // 3 also needs row 2 visible. GetMedMm ignores hidden rows.
-            _rwMed2.Visibility = (med1 > 0 && decimal.TryParse(_edmed1.Text, out var dose1) && dose1 > 0) ? ViewStates.Visible : ViewStates.Gone;
-            _rwMed3.Visibility = (med2 > 0 && decimal.TryParse(_edmed2.Text, out var dose2) && dose2 > 0 && _rwMed2.Visibility == ViewStates.Visible) ? ViewStates.Visible : ViewStates.Gone;
+            _rwMed2.Visibility = _spmed2.Visibility = (med1 > 0 && decimal.TryParse(_edmed1.Text, out var dose1) && dose1 > 0) ? ViewStates.Visible : ViewStates.Gone;
+            _rwMed3.Visibility = _spmed3.Visibility = (med2 > 0 && decimal.TryParse(_edmed2.Text, out var dose2) && dose2 > 0 && _rwMed2.Visibility == ViewStates.Visible) ? ViewStates.Visible : ViewStates.Gone;
         }
         public override void OnDestroy()
         {

@@ -119,7 +119,7 @@ namespace Jallanix
             _tvTransporter = _view.FindViewById<TextView>(Resource.Id.transbuyadd_tvTransporter);
             _tvTransporter.TextChanged += this.Check_button;
             _btAddrTran = _view.FindViewById<Button>(Resource.Id.transbuyadd_btTransporter);
-            _btAddrTran.Click += (sender, e) => { TransAddressBrowse?.Invoke(this, sender, Gd.CurUserIsAU ? 1 : 0); };
+            _btAddrTran.Click += (sender, e) => { TransAddressBrowse?.Invoke(this, sender, 0); };
             _edLicence = _view.FindViewById<EditText>(Resource.Id.transbuyadd_edLicence);
             _edTrnDuration = _view.FindViewById<EditText>(Resource.Id.transbuyadd_edTrnDuration);
             _edTrnDuration.TextChanged += this.Check_button;
@@ -422,7 +422,7 @@ namespace Jallanix
             // SpinnerItem.GetHashCode returns the item's ID, so the selected IDs are passed here,
             // not real hashes.
             var trn = Db.TransBuyAdd(Gd.CurUserID,
-                                        Gd.curuser.Defubn,
+                                        _tvPicNumber.Text,
                                         _tvAddrFrom.Text,
                                         _datetrans,
                                         aantal,
@@ -486,6 +486,7 @@ namespace Jallanix
                 _edLicence.Text = ses.Licence;
                 _edTrnDuration.Text = ses.Duration.ToString();
                 _edGrpName.Text = ses.GroupName;
+                _datetrans = ses.DateAction;
                 _btDate.Text = ses.DateAction.ToString("d");
                 _rwConfirm.Visibility = ViewStates.Visible;
             }

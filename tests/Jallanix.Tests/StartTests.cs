@@ -62,6 +62,15 @@ namespace Jallanix.Tests
             return server;
         }
 
+        /// <summary>Adds and logs in demo on the folder, which is kept, then holds the service until release is set.</summary>
+        static void AddDemoThenHold(Pareis.Server server, string folder, ManualResetEventSlim release)
+        {
+            Drive(server.Url, folder, new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000", "quit" }, keep: true);
+            var held = new ManualResetEventSlim();
+            new Thread(() => { lock (server.Data) { held.Set(); release.Wait(); } }).Start();
+            held.Wait();
+        }
+
         [Fact]
         public void EmptyFolderShowsAddUserScreen()
         {
@@ -123,6 +132,69 @@ namespace Jallanix.Tests
         }
 
         [Fact]
+        public void AnArrivalQueuesEveryAnimalWithItsSessionsHoldingDateAndTransporter()
+        {
+            var server = Serve();
+            var folder = NewFolder();
+            var release = new ManualResetEventSlim();
+            try
+            {
+                // The service is held from here on, so the arrival's reports stay in the queue. Between the animals the
+                // holding is changed and the app restarted.
+                AddDemoThenHold(server, folder, release);
+                Drive(server.Url, folder, new[] { "tap btnarrivalMainModify", "tap transbuyadd_btIdcode", "tap transbuyadd_btUbnFrom", "select listaddressid 2",
+                    "tap transbuyadd_btTransporter", "select listaddressid 2", "type transbuyadd_edGrpName Koop5", "tap transbuyadd_btDate", "date 2026-12-02",
+                    "type transbuyadd_edIdCode 982000123456791", "tap transbuyadd_btAddTrnBuy", "back", "select spinubn 1",
+                    "tap btnarrivalMainModify", "type transbuyadd_edIdCode 982000123456792", "tap transbuyadd_btAddTrnBuy", "quit" }, keep: true);
+                Drive(server.Url, folder, new[] { "tap btnarrivalMainModify", "type transbuyadd_edIdCode 982000123456793", "tap transbuyadd_btAddTrnBuy", "quit" }, keep: true);
+                using (var db = new SQLiteConnection(Path.Combine(folder, "jallanix-db.db3"), true))
+                    Assert.Equal(new[] { "3ABCD123 3QRST001 2026-12-02 982000123456791", "3ABCD123 3QRST001 2026-12-02 982000123456792", "3ABCD123 3QRST001 2026-12-02 982000123456793" },
+                        db.Table<DbTosync>().Where(t => t.Command == 12).ToList().Select(t => t.Svar1 + " " + t.Svar10 + " " + t.Dvar1?.ToString("yyyy-MM-dd") + " " + t.Svar15));
+            }
+            finally
+            {
+                release.Set();
+                server.Stop();
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void AMedicineInAHiddenRowIsNotReported()
+        {
+            var server = Serve();
+            try
+            {
+                Drive(server.Url, NewFolder(), new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000",
+                    "drawer 5", "tap btAlias", "type eAlias 123", "select spMed1 1", "type eMed1 2", "select spMed2 2", "type eMed2 3",
+                    "select spMed3 3", "type eMed3 4", "select spMed2 0", "tap btAdd", "wait 3000", "quit" });
+                var given = server.Data.Elements("account").Elements("medicatie").Single();
+                Assert.Equal("123", (string)given.Attribute("dier_levensnummer"));
+                Assert.Equal("31", (string)given.Attribute("medicatie_type_id"));
+            }
+            finally { server.Stop(); }
+        }
+
+        [Fact]
+        public void AScanAddsNoAnimalWithoutASubscription()
+        {
+            var server = Serve();
+            try
+            {
+                var output = Drive(server.Url, NewFolder(), new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000",
+                    "menu setting", "select settings_spinreadertype 1", "back", "drawer 2", "select listgroups 0", "tap imgiptIdcode",
+                    "wait 1000", "scan 982000123456741", "wait 3000", "quit" });
+                Assert.Contains("Subscribe to add animals by tag", output);
+                Assert.DoesNotContain("no reader is switched on", output);
+                Assert.Null(server.Data.Elements("account").Elements("kudde").Elements("dier").FirstOrDefault(d => (string)d.Attribute("levensnummer") == "982000123456741"));
+                var last = output.Split(new[] { "> " }, StringSplitOptions.None).Last();
+                Assert.Contains("groupName EditText \"Wethers\"", last);
+                Assert.Contains("txtGrpDone TextView \"2\"", last);
+            }
+            finally { server.Stop(); }
+        }
+
+        [Fact]
         public void ASaleKeepsTransportNumber0UntilItsReportIsAnswered()
         {
             var server = Serve();
@@ -130,12 +202,9 @@ namespace Jallanix.Tests
             var release = new ManualResetEventSlim();
             try
             {
-                Drive(server.Url, folder, new[] { "type edUsr demo", "type edPwd demo1234", "check cbRmb", "tap btReqUser", "wait 3000", "quit" }, keep: true);
                 // The next start queues the list refresh again; the service holds it until the sale is saved, so the
                 // "get sales" refresh runs before the sale's report.
-                var held = new ManualResetEventSlim();
-                new Thread(() => { lock (server.Data) { held.Set(); release.Wait(); } }).Start();
-                held.Wait();
+                AddDemoThenHold(server, folder, release);
                 var steps = Drive(server.Url, folder, new[] { "tap btnMainModify", "select spingrp 2", "tap btAddDest", "select listaddressid 1",
                     "type edduration 3", "check cbVKI", "tap btTrnAdd", "dialog Yes", "drawer 4", "wait 5000", "show", "menu infos", "quit" },
                     line => { if (line == "> wait 5000") release.Set(); }).Split(new[] { "> " }, StringSplitOptions.None);
