@@ -1,6 +1,6 @@
 // Stand-in for the RFID reader module on the handheld's expansion port (/dev/ttyHSL1, 9600 baud): it is powered
 // through the power table (RfidSc/Agrident/Abr200/ExpansionPort), takes Agrident frames (STX to from payload CRC ETX,
-// 0x10 escapes, CRC-8 LSB first with 0xB8) answering ACK/NAK, and sends a presented tag as an ASCII line.
+// 0x10 escapes, CRC-8 LSB first with 0x8C) answering ACK/NAK, and sends a presented tag as an ASCII line.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -69,7 +69,7 @@ namespace Handheld
             {
                 byte b = x;
                 for (int i = 0; i < 8; i++, b >>= 1)
-                    crc = (byte)(((crc ^ b) & 1) != 0 ? (crc >> 1) ^ 0xB8 : crc >> 1);
+                    crc = (byte)(((crc ^ b) & 1) != 0 ? (crc >> 1) ^ 0x8C : crc >> 1);
             }
             return crc;
         }

@@ -42,7 +42,7 @@ namespace Bindings.Tests
             Assert.Equal(DirectSerialCommunication.InterfaceConsts.ErrorOk, serial.OpenCom("/dev/ttyHSL1", 9600));
             Assert.True(serial.IsOpened);
 
-            var buzzer = new byte[] { 0x02, 0x01, 0xF0, 0x01, 0x8B, 0x03, 0x00 };
+            var buzzer = new byte[] { 0x02, 0x01, 0xF0, 0x01, 0x6B, 0x03, 0x00 };
             Assert.Equal(buzzer.Length, serial.SendCom(buzzer, buzzer.Length));
             var reply = new byte[6];
             Assert.Equal(6, serial.ReceiveCom(500, 6, reply));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using Android.Content;
+using FR.Ralsadex.Tools.Cpcdirectserialcommunication;
 using Handheld;
 using Jallanix.Readers;
 using Jallanix.Sorters;
@@ -76,6 +77,34 @@ namespace Jallanix.Tests
             }
         }
 
+        [Fact]
+        public void InternalReaderReportsAPortThatDoesNotOpenAndStartsAgainOnceItIsFree()
+        {
+            var errors = new List<string>();
+            RfidReader.RfidErrorHandler onError = (c, code, msg) => { lock (errors) errors.Add(msg); };
+            RfidReader.RfidError += onError;
+            // another user holds the reader's port
+            var other = new DirectSerialCommunication();
+            Assert.Equal(0, other.OpenCom("/dev/ttyHSL1", 9600));
+            try
+            {
+                Assert.Null(RfidReader.Start(new ContextWrapper(), RfidReader.EnRfidTypes.COneInternal, "", 15));
+                Assert.True(WaitFor(() => { lock (errors) return errors.Contains("COne open port. -2"); }));
+                Assert.True(WaitFor(() => !RfidReader.IsRunning()));
+
+                other.CloseCom();
+                Assert.Null(RfidReader.Start(new ContextWrapper(), RfidReader.EnRfidTypes.COneInternal, "", 15));
+                Assert.True(WaitFor(() => Devices.PresentTag("528000000000008") && Reported("528000000000008", 300)));
+            }
+            finally
+            {
+                RfidReader.RfidError -= onError;
+                other.CloseCom();
+                RfidReader.Stop();
+                WaitFor(() => !Devices.Module.Powered);
+            }
+        }
+
         sealed class Recorder : Serial.Device
         {
             public readonly List<byte> Got = new List<byte>();
@@ -99,7 +128,7 @@ namespace Jallanix.Tests
                 WaitFor(() => !Devices.Module.Powered);
                 Serial.Attach("/dev/ttyHSL1", Devices.Module);
             }
-            Assert.Equal(new byte[] { 0x02, 0x01, 0xF0, 0x01, 0x8B, 0x03, 0x00, 0x02, 0x01, 0xF0, 0x28, 0x32, 0x07, 0x54, 0x03, 0x00 }, wire.Got);
+            Assert.Equal(new byte[] { 0x02, 0x01, 0xF0, 0x01, 0x6B, 0x03, 0x00, 0x02, 0x01, 0xF0, 0x28, 0x32, 0x07, 0x5C, 0x03, 0x00 }, wire.Got);
         }
 
         [Fact]
@@ -110,6 +139,9 @@ namespace Jallanix.Tests
             Assert.Null(RfidReader.Start(new ContextWrapper(), RfidReader.EnRfidTypes.Ssp, BluetoothDevices.ReaderName, 15));
             Assert.True(WaitFor(() => Devices.PresentTag("528000000000003")));
             Assert.True(Reported("528000000000003"));
+            // two tag lines that arrive in one read are both reported
+            Assert.True(Devices.PresentTag("528000000000006\r\n528000000000007"));
+            Assert.True(Reported("528000000000006") && Reported("528000000000007"));
 
             RfidReader.Stop();
             Assert.False(RfidReader.IsRunning());

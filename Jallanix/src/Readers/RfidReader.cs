@@ -372,7 +372,7 @@ namespace Jallanix.Readers
                     // byte differ.
                     if ((((CRC & 1) ^ (b & 1)) != 0))
                     {
-                        CRC ^= 0x70;
+                        CRC ^= 0x18;
                         CRC >>= 1;
                         CRC |= 0x80;
                     }
@@ -516,16 +516,18 @@ namespace Jallanix.Readers
 
             private void ReadMethod()
             {
+                int opened = -1;
                 try
                 {
-                    Open("/dev/ttyHSL1", 9600);
+                    opened = Open("/dev/ttyHSL1", 9600);
                 }
                 catch(Exception e)
                 {
                     // RfidError is invoked without a null check here, so this throws if no handler
                     // is attached. InitReader attaches one.
                     RfidError.Invoke(this, 1, "COne open port. "+e.Message);
-                    throw new Exception("COne open port. " + e.Message);
+                    _dorun = false;
+                    return;
                 }
 
 
@@ -594,11 +596,17 @@ namespace Jallanix.Readers
 
                         Close();
                     }
+                    else
+                    {
+                        RfidError.Invoke(this, 1, "COne open port. " + opened);
+                        _dorun = false;
+                    }
                 }
                 catch (Exception e)
                 {
                     RfidError.Invoke(this, 1, "COne running. " + e.Message);
-                    throw new Exception("COne running. " + e.Message);
+                    _dorun = false;
+                    Close();
                 }
             }
 
@@ -741,7 +749,7 @@ namespace Jallanix.Readers
                             _currfid += new string(buffer, 0, ret);
                             if (_currfid.Length > 100)
                                 _currfid = "";
-                            if (_currfid.Contains("\r"))
+                            while (_currfid.Contains("\r"))
                             {
                                 int im = _currfid.IndexOf('\r');
                                 rfid = _currfid.Substring(0, im+1).Replace("\r", "").Replace("\n", "");
