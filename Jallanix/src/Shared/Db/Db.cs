@@ -1912,9 +1912,9 @@ namespace Jallanix.Shared.Db
 				lock (_lock)
 					_db.Insert(ad);
 			}
-			catch (Exception e)
+			catch (Exception)
 			{
-				string m = e.Message;
+				throw;
 			}
 			return ad;
 		}
